@@ -1,0 +1,13 @@
+using System.Windows.Controls;
+
+namespace PelraZo.BimTreeCore.UI.ParametersSelection;
+
+public partial class AddRemoveItemsControlView : UserControl
+{
+	public AddRemoveItemsControlView()
+	{
+		// InitializeComponent builds the XAML content, so it must run before any named element is
+		// used.
+		InitializeComponent();
+	}
+}

@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace PelraZo.BimTreeCore.UI.ParametersSelection
+{
+	public partial class OrderItemsControlView : UserControl
+	{
+		public OrderItemsControlView()
+		{
+			// InitializeComponent builds the XAML content, so it must run before any named element
+			// is used.
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using PelraZo.Common.ValueProviders.Interfaces;
+using PelraZo.Revit.UnitUtilities;
+using Autodesk.Revit.DB;
+using System.Collections.Generic;
+using PelraZo.ElementUtils;
+
+namespace PelraZo.Common.ValueProviders.Implementations.ElementValues
+{
+    /// <summary>
+    /// Returns all elements in the structural connections category.
+    /// </summary>
+    public class StructuralConnectionsProvider : IValueProvider<Document, List<Element>>
+    {
+        public List<Element> Provide(Document doc)
+        {
+            return CollectorUtils.GetElementsOfCategory(doc, BuiltInCategory.OST_StructConnections);
+        }
+    }
+}

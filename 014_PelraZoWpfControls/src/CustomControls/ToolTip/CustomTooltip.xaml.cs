@@ -1,0 +1,3 @@
+namespace PelraZo.Wpf.Controls.CustomControls.ToolTip
+{
+}

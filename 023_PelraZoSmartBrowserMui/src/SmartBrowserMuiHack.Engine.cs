@@ -1,0 +1,8 @@
+namespace PelraZo.SmartBrowser.Mui;
+
+/// <summary>
+/// Declares no members, so instances carry no state or behavior.
+/// </summary>
+public class SmartBrowserMuiHack
+{
+}

@@ -50,7 +50,6 @@ public static class ReflectionUtils
 		}
 		catch
 		{
-			copyToThis = cloneThisObject;
 		}
 	}
 

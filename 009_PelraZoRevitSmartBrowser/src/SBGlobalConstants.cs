@@ -9,8 +9,6 @@ using PelraZo.Revit.SmartBrowser.Properties;
 using PelraZo.Utilities;
 
 using Autodesk.Revit.DB;
-using PelraZo.Revit.AcListView.Utilities;
-using PelraZo.ElementUtils;
 using System.Drawing;
 using Autodesk.Revit.UI;
 using System.Data;
@@ -149,7 +147,7 @@ namespace PelraZo.Revit.SmartBrowser
 
         public static string Prefix__sfs = "_sfs";
 
-        public static string InitialDirectory = ApplicationData.GetFolderPath(Resources.ApplicationData_ProductF85, Resources.ApplicationData_SubProductF85);
+        public static string InitialDirectory = ApplicationData.GetFolderPath(Properties.Resources.ApplicationData_ProductF85, Properties.Resources.ApplicationData_SubProductF85);
 
         public const string File_FamilyBrowserConfigurationSettings = "FamilyBrowserConfigurationSettings.xml";
 
@@ -441,6 +439,6 @@ namespace PelraZo.Revit.SmartBrowser
 
         public static string fullPathTemplateToCopy = ApplicationData.GetFilePath(File_templatefile);
 
-        public static string logFile = ApplicationData.GetFilePath(Resources.SmartBrowser_LogFile);
+        public static string logFile = ApplicationData.GetFilePath(Properties.Resources.SmartBrowser_LogFile);
     }
 }

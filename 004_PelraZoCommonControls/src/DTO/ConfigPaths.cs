@@ -103,8 +103,7 @@ namespace PelraZo.CommonControls.DTO
 
         public bool ActivateIfPathExists(string path)
         {
-            // When Configs is null the comparison is false, so the method goes on past this check.
-            if (Configs?.All(x => x.PathText != path) == true)
+            if (Configs == null || Configs.All(x => x.PathText != path))
             {
                 return false; 
             }
@@ -126,7 +125,7 @@ namespace PelraZo.CommonControls.DTO
 
             this.SetAllPathToFalse();
             // An unknown path is always added as a Shared entry and becomes the only selected one.
-            this.Configs.Add(ConfigPath.Create(PathType.Shared, Guid.NewGuid(), true, path));
+            (Configs ??= new List<ConfigPath>()).Add(ConfigPath.Create(PathType.Shared, Guid.NewGuid(), true, path));
         }
 
 
@@ -142,7 +141,7 @@ namespace PelraZo.CommonControls.DTO
             bool allowEmpty = false, 
             string defaultCompanyPath = null)
         {
-            var appDataPath = AppDomainUtils.ApplicationData.GetApplicationDataAndToolFolder();
+            var appDataPath = ApplicationData.GetApplicationDataAndToolFolder();
             // A blank personal path falls back to the application data folder, unless allowEmpty
             // is set, in which case it becomes an empty string.
             _defaultPersonalPath = string.IsNullOrWhiteSpace(defaultPersonalPath) ? (allowEmpty ? "" : appDataPath) : defaultPersonalPath;

@@ -3,7 +3,6 @@ using PelraZo.Revit.SmartBrowser.Forms;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.Attributes;
-using Ac.Revit.Menu;
 
 namespace PelraZo.Revit.SmartBrowser.ExternalCommands
 {

@@ -44,7 +44,7 @@ namespace PelraZo.Revit.SmartBrowser.FailuresHandling
                 else
                 {
                     string failureDescription = failure.GetDescriptionText();
-                    LoggingUtilities.WriteToLogFileMessage(string.Format(Localization.GetString("messageSuprresingRevitMessage"), failureDescription), "");
+                    LoggingUtilities.WriteToLogFileMessage(string.Format(Localization.GetString("messageSuppressingRevitMessage"), failureDescription), "");
                     FailureDefinitionId id = failure.GetFailureDefinitionId();
 
                     try

@@ -88,7 +88,7 @@ namespace PelraZo.Revit.SmartBrowser.Search
                             // The family is cloned through XML serialization, so the family in the
                             // source list keeps all of its types. Only the clone has its type list
                             // cut down to the matching ones.
-                            oFamily ofamily = SerializationUtils.Serializer.CloneObjectByXmlSerialization(this.Families[x]);
+                            oFamily ofamily = PelraZo.Utilities.SerializationUtils.Serializer.CloneObjectByXmlSerialization(this.Families[x]);
                             ofamily.Types.Clear();
                             ofamily.Types = types;
                             this.FoundFamilies.Add(ofamily);
@@ -140,7 +140,7 @@ namespace PelraZo.Revit.SmartBrowser.Search
 
                         if (types.Count > 0)
                         {
-                            oFamily ofamily = SerializationUtils.Serializer.CloneObjectByXmlSerialization(this.Families[x]);
+                            oFamily ofamily = PelraZo.Utilities.SerializationUtils.Serializer.CloneObjectByXmlSerialization(this.Families[x]);
                             ofamily.Types.Clear();
                             ofamily.Types = types;
                             this.FoundFamilies.Add(ofamily);

@@ -3,7 +3,6 @@
 using System.Windows;
 using Autodesk.Revit.Attributes;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Events;
 using Autodesk.Revit.UI;
 using Ac.AppApi.Controllers.Interfaces;
 using PelraZo.BimTreeCore;

@@ -1,9 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using PelraZo.DataAnalytics.GoogleAnalytics;
-using PelraZo.SmartBrowser.UI.ViewModels.Browser.SelectedFamilyOrganizer;
 using PelraZo.Wpf.Extensions;
-using PelraZo.Wpf.Styles.CustomTemplates.HelperControls.SearchBoxWithButtons;
 
 namespace PelraZo.SmartBrowser.UI.Views.FamiliesBrowses;
 

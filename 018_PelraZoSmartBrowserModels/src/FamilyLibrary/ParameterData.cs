@@ -1,7 +1,6 @@
 using PelraZo.BimCore.Enums;
 using PelraZo.Common.ValueProviders.Interfaces;
 using PelraZo.ElementExtentions;
-using PelraZo.Revit.Extentions.Utilities;
 using PelraZo.Revit.UnitUtilities;
 using PelraZo.Utilities.Extensions;
 using PelraZo.Wpf.Extensions.Base;
@@ -10,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
+using BuiltInParameter = Autodesk.Revit.DB.BuiltInParameter;
 
 namespace PelraZo.SmartBrowser.Models.FamilyLibrary
 {

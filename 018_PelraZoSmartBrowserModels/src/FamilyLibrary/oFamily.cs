@@ -13,7 +13,6 @@ using PelraZo.SmartBrowser.Models.FamiliesRepresentation.Searching;
 using PelraZo.ElementExtentions;
 using PelraZo.Revit.UnitUtilities;
 using PelraZo.Common.ValueProviders.Interfaces;
-using PelraZo.Revit.Extentions.Utilities;
 using System.Collections;
 using System.IO.IsolatedStorage;
 using Autodesk.Revit.DB;
@@ -225,9 +224,7 @@ namespace PelraZo.SmartBrowser.Models.FamilyLibrary
         // suitable for use in hashing algorithms and data structures such as a hash table.
         public override int GetHashCode()
         {
-            // Because ?? binds more loosely than ^, this evaluates as Path?.GetHashCode() ?? (0 ^
-            // FamilyName...). So only the Path hash is used when Path is not null.
-            return Path?.GetHashCode() ?? 0 ^ FamilyName?.GetHashCode() ?? 0;
+            return Path?.ToLowerInvariant().GetHashCode() ?? 0;
         }
 
         /// <summary>

@@ -74,9 +74,7 @@ namespace PelraZo.SmartBrowser.Models.FamilyLibrary
 
         public override int GetHashCode()
         {
-            // As in oFamily, the precedence of ?? means that only the FamilyPath hash is used when
-            // FamilyPath is set.
-            return FamilyPath?.GetHashCode() ?? 0 ^ Name?.GetHashCode() ?? 0;
+            return FamilyPath?.ToLowerInvariant().GetHashCode() ?? 0;
         }
 
         public int GetHashCode(oType obj)

@@ -1,7 +1,5 @@
 using Autodesk.Revit.DB;
-using PelraZo.BimCore.Databases;
 using PelraZo.BimCore.Models.BimElement;
-using PelraZo.Common.DocumentEntities;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Diagnostics.CodeAnalysis;

@@ -10,6 +10,7 @@ using PelraZo.Wpf.Extensions;
 using PelraZo.Wpf.Extensions.Base;
 using PelraZo.Wpf.Extensions.ValidationRules;
 using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 
 namespace PelraZo.CommonControls.UI.GetValueViews;
 

@@ -27,20 +27,15 @@ namespace PelraZo.Revit.Extentions.Common.Openings.Serialization
                 XYZ normal = new(0.0, 0.0, -1.0);
                 if (lines.Count == 4)
                 {
-                    // Unbound guide lines through the corners at the start and end of lines[0],
-                    // each pointing along a diagonal. Each offset edge is clipped where it crosses
-                    // these two guides.
-                    Line line10 = LineUtils.NewLineUnbound(CurveUtils.GetEndPoint(lines[0], 0), (CurveUtils.GetEndPoint(lines[0], 0) - CurveUtils.GetEndPoint(lines[1], 1)).Normalize());
-                    Line line11 = LineUtils.NewLineUnbound(CurveUtils.GetEndPoint(lines[0], 1), (CurveUtils.GetEndPoint(lines[0], 1) - CurveUtils.GetEndPoint(lines[2], 1)).Normalize());
                     // The last line is paired with lines[0] first, so the output starts with the
-                    // offset of lines[0] and then follows lines 1 to 3.
-                    if (GetOffsetLine(uiApp, normal, lines[lines.Count - 1], lines[0], offset, line10, line11, out Line offsetLine))
+                    // offset of lines[3] and then follows lines 0 to 2.
+                    if (GetOffsetLine(uiApp, normal, lines[lines.Count - 1], lines[0], offset, out Line offsetLine))
                     {
                         curveArray.Append(offsetLine);
                         for (int i = 0; i < lines.Count - 1; i++)
                         {
                             offsetLine = null;
-                            if (!GetOffsetLine(uiApp, normal, lines[i], lines[i + 1], offset, line10, line11, out offsetLine))
+                            if (!GetOffsetLine(uiApp, normal, lines[i], lines[i + 1], offset, out offsetLine))
                             {
                                 return false;
                             }
@@ -59,9 +54,10 @@ namespace PelraZo.Revit.Extentions.Common.Openings.Serialization
 
         /// <summary>
         /// Offsets line0 by -offset along the direction of line1, the edge that follows it, and
-        /// clips the result at line10 and line11. Returns the offset line with line0's direction.
+        /// lengthens it by offset at both ends, so it runs between the corners of the offset
+        /// outline. Returns the offset line with line0's direction.
         /// </summary>
-        private static bool GetOffsetLine(UIApplication uiApp, XYZ normal, Line line0, Line line1, double offset, Line line10, Line line11, out Line offsetLine)
+        private static bool GetOffsetLine(UIApplication uiApp, XYZ normal, Line line0, Line line1, double offset, out Line offsetLine)
         {
             try
             {
@@ -85,47 +81,8 @@ namespace PelraZo.Revit.Extentions.Common.Openings.Serialization
                 }
                 // Shifting by -offset along line1's direction moves line0 away from line1. For a
                 // positive offset, a counter-clockwise outline grows outward.
-                Line line2 = LineUtils.NewLineUnbound(endPoint + directionVector2 * -1.0 * offset, directionVector);
-                XYZ xYZ = null;
-                XYZ xYZ2 = null;
-                IntersectionResultArray resultArray;
-                SetComparisonResult setComparisonResult = line2.Intersect(line10, out resultArray);
-                // Parallel or missing crossings give a size other than 1 and are rejected.
-                if (resultArray.Size != 1)
-                {
-                    return false;
-                }
-                IntersectionResultArray resultArray2;
-                foreach (IntersectionResult item in resultArray)
-                {
-                    xYZ = item.XYZPoint;
-                }
-                resultArray = null;
-                setComparisonResult = line2.Intersect(line11, out resultArray2);
-                if (resultArray2.Size != 1)
-                {
-                    return false;
-                }
-                foreach (IntersectionResult item2 in resultArray2)
-                {
-                    xYZ2 = item2.XYZPoint;
-                }
-                // The clipped points may come out in either order, so the line is built to match
-                // line0's direction. Equal points give a zero vector, which fails both checks.
-                XYZ directionVector3 = (xYZ2 - xYZ).Normalize();
-                if (directionVector.IsAlmostEqualTo(directionVector3))
-                {
-                    offsetLine = LineUtils.NewLineBound(xYZ, xYZ2);
-                }
-                else if (directionVector.IsAlmostEqualTo(directionVector3 * -1))
-                {
-                    offsetLine = LineUtils.NewLineBound(xYZ2, xYZ);
-                }
-                else
-                {
-                    offsetLine = null;
-                    return false;
-                }
+                XYZ n = directionVector2 * -1.0 * offset;
+                offsetLine = LineUtils.NewLineBound(endPoint + n - directionVector * offset, endPoint2 + n + directionVector * offset);
             }
             catch
             {

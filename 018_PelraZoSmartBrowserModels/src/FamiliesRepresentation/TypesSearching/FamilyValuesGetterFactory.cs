@@ -1,5 +1,4 @@
 using PelraZo.Repository.Data.Factory.Interfaces;
-using PelraZo.Repository.Data.Factory.Objects;
 using PelraZo.SmartBrowser.Models.FamilyLibrary;
 using System;
 using System.Linq;

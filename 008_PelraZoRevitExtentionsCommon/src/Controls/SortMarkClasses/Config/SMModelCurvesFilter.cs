@@ -1,6 +1,7 @@
 using PelraZo.ElementUtils.SelectionFilter;
 using PelraZo.Utilities.Extensions;
 using Autodesk.Revit.DB;
+using ElementCategoryFilter = PelraZo.ElementUtils.SelectionFilter.ElementCategoryFilter;
 
 namespace PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.Config
     {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows;
-using PelraZo.Repository.Common;
-using PelraZo.SmartBrowser.Extensions;
 
 using PelraZo.SmartBrowser.BusinessLogic.FamiliesRenumbering.SortMarkConfiguration;
 using PelraZo.CommonControls.UI.RepositoriesUI.RepositoryManager.Views;
@@ -20,6 +18,8 @@ public partial class SortMarkMainView : Window
         Preloader.Load();
         _setlocationByMouse = setlocationByMouse;
         InitializeComponent();
+        buttonOK.Click += (s, e) => CloseView(true);
+        buttonCancel.Click += (s, e) => CloseView(false);
 
         Loaded += OptionsMainView_Loaded;
         Closed += OptionsMainView_Closed;
@@ -36,6 +36,7 @@ public partial class SortMarkMainView : Window
         }
 
 
+        if (DataContext is PelraZo.Wpf.Extensions.Base.ViewModelBase viewModel) viewModel.Close += CloseView;
         (DataContext as PelraZo.Wpf.Extensions.Base.ViewModelBase)?.ViewLoaded();
     }
 

@@ -1,0 +1,8 @@
+namespace PelraZo.BimCore.Enumerations
+{
+    public enum DisplayGroupType
+    {
+        None = 0,
+        Grouping
+    }
+}

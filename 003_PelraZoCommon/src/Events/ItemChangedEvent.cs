@@ -1,0 +1,8 @@
+using Prism.Events;
+
+namespace PelraZo.Common.Events
+{
+    public class ItemChangedEvent<T> : PubSubEvent<T>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace PelraZo.Common.Excecutors.Interfaces
+{
+    public interface IExecutor<T>
+    {
+    }
+}

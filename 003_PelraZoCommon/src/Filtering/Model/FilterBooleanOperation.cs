@@ -1,0 +1,9 @@
+namespace PelraZo.Common.Filtering.Model
+{
+    public enum FilterBooleanOperation
+    {
+        None = 0,
+        And,
+        Or
+    }
+}

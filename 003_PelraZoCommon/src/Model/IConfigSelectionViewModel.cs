@@ -1,0 +1,7 @@
+namespace PelraZo.Common.Model
+{
+    public interface IConfigSelectionViewModel
+    {
+        string SelectedId { get; set; }
+    }
+}

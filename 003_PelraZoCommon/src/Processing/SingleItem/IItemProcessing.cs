@@ -1,0 +1,7 @@
+namespace PelraZo.Common.Processing.SingleItem
+{
+    public interface IItemProcessing<T>
+    {
+        T Process(T item);
+    }
+}

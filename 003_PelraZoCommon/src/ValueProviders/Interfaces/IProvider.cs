@@ -1,0 +1,7 @@
+namespace PelraZo.Common.ValueProviders.Interfaces
+{
+    public interface IProvider<T>
+    {
+        T Provide();
+    }
+}

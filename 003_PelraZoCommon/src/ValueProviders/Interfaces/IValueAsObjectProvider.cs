@@ -1,0 +1,6 @@
+namespace PelraZo.Common.ValueProviders.Interfaces
+{
+    public interface IValueAsObjectProvider<T> : IValueProvider<T, object>
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PelraZo.CommonControls.UI.DialogService
+{
+    /// <summary>
+    /// Service that shows message dialogs.
+    /// </summary>
+    public interface IMessageDialogService
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace PelraZo.ElementUtils.StorageClasses;
+
+/// <summary>
+/// The role of a member in a truss.
+/// </summary>
+public enum CNCElementType
+{
+	None,
+	Chord,
+	Web
+}

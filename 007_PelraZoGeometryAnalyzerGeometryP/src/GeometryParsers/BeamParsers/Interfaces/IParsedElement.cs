@@ -1,0 +1,5 @@
+namespace PelraZo.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

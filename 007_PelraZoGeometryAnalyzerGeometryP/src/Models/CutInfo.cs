@@ -1,0 +1,5 @@
+namespace PelraZo.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}

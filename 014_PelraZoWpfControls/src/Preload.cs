@@ -1,0 +1,7 @@
+namespace PelraZo.Wpf.Controls
+{
+  /// <summary>
+  /// Created by the preloader so that this assembly is loaded; it has no members.
+  /// </summary>
+  public class Preload { }
+}

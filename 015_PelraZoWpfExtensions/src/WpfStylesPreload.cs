@@ -1,0 +1,8 @@
+namespace PelraZo.Wpf.Extensions;
+
+/// <summary>
+/// Created by the preloader so that this assembly is loaded; it has no members.
+/// </summary>
+public class WpfStylesPreload
+{
+}

@@ -1,0 +1,7 @@
+namespace PelraZo.Wpf.Styles;
+
+public enum ThemeType
+{
+	Light,
+	Dark,
+}

@@ -1,0 +1,10 @@
+namespace PelraZo.Repository.Repositories
+{
+    public enum AccessType
+    {
+        None,
+        Read,
+        Write,
+        ReadWrite
+    }
+}

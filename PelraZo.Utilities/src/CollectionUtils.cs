@@ -1,0 +1,12 @@
+using System.Collections;
+
+namespace PelraZo.Utilities
+{
+    public static class CollectionUtils
+    {
+        public static bool IsNullOrEmptyIList(this IList list)
+        {
+            return list == null || list.Count == 0;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for Microsoft.Xaml.Behaviors.Wpf, written for this project: maps the behaviors XAML namespace to this assembly.
+using System.Windows.Markup;
+
+[assembly: XmlnsDefinition("http://schemas.microsoft.com/xaml/behaviors", "Microsoft.Xaml.Behaviors")]
+[assembly: XmlnsDefinition("http://schemas.microsoft.com/xaml/behaviors", "Microsoft.Xaml.Behaviors.Media")]
+[assembly: XmlnsPrefix("http://schemas.microsoft.com/xaml/behaviors", "i")]

@@ -1,0 +1,49 @@
+// Stand-in for Autodesk's Revit API (RevitAPI.dll), written for this project: element ids compared by value.
+using System;
+
+namespace Autodesk.Revit.DB
+{
+    public class ElementId : IEquatable<ElementId>, IComparable<ElementId>
+    {
+        public static ElementId InvalidElementId { get; } = new ElementId(-1L);
+
+        public ElementId(long id)
+        {
+            Value = id;
+        }
+
+        public ElementId(int id)
+            : this((long)id)
+        {
+        }
+
+        public ElementId(BuiltInCategory category)
+            : this((long)category)
+        {
+        }
+
+        public ElementId(BuiltInParameter parameter)
+            : this((long)parameter)
+        {
+        }
+
+        public long Value { get; }
+
+        public int IntegerValue => unchecked((int)Value);
+
+        public bool Equals(ElementId other) => !(other is null) && other.Value == Value;
+
+        public override bool Equals(object obj) => Equals(obj as ElementId);
+
+        public override int GetHashCode() => Value.GetHashCode();
+
+        public int CompareTo(ElementId other) => other is null ? 1 : Value.CompareTo(other.Value);
+
+        public override string ToString() => Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+        public static bool operator ==(ElementId left, ElementId right) =>
+            left is null ? right is null : left.Equals(right);
+
+        public static bool operator !=(ElementId left, ElementId right) => !(left == right);
+    }
+}

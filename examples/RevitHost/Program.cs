@@ -2,6 +2,7 @@ using System;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using PelraZo.Revit.SmartBrowser.ExternalCommands;
+using PelraZo.SmartBrowser.Commands;
 
 namespace RevitHost
 {
@@ -23,8 +24,15 @@ namespace RevitHost
                 case "BrowserOptions":
                     result = ExternalCommandBrowserOptions.AGAExecute(uiApp, ref message, elements);
                     break;
+                case "QuickHide":
+                    var doc = uiApp.ActiveUIDocument.Document;
+                    doc.ActiveView = doc.Add(new View { Name = "Level 1" });
+                    doc.Add(new FamilyInstance { Name = "W1", Category = new Category(BuiltInCategory.OST_Walls, "Walls") });
+                    doc.Add(new FamilyInstance { Name = "D1", Category = new Category(BuiltInCategory.OST_Doors, "Doors") });
+                    result = new cQuickHide().Execute(new ExternalCommandData(uiApp), ref message, elements);
+                    break;
                 default:
-                    Console.Error.WriteLine("Usage: RevitHost BrowserOptions");
+                    Console.Error.WriteLine("Usage: RevitHost BrowserOptions|QuickHide");
                     return 2;
             }
 

@@ -33,7 +33,7 @@ namespace PelraZo.Revit.SmartBrowser.Forms
         public void InitializeBrowserOptions()
         {
             _settings = BrowserOptionsFormSettings.Open();
-            checkBoxUpdateThumbnails.Checked = !_settings.UpdateThumbnail;
+            checkBoxUpdateThumbnails.Checked = _settings.UpdateThumbnail;
             checkBoxDeleteBackUps.Checked = _settings.DeleteBackups;
         }
 

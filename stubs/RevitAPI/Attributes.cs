@@ -5,9 +5,7 @@ namespace Autodesk.Revit.Attributes
 {
     public enum TransactionMode
     {
-        Automatic = 0,
-        Manual = 1,
-        ReadOnly = 2
+        Manual = 1
     }
 
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
@@ -15,9 +13,6 @@ namespace Autodesk.Revit.Attributes
     {
         public TransactionAttribute(TransactionMode mode)
         {
-            Mode = mode;
         }
-
-        public TransactionMode Mode { get; }
     }
 }

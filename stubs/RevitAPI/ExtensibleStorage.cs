@@ -12,7 +12,6 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         public Schema(Guid guid, string schemaName)
         {
             GUID = guid;
-            SchemaName = schemaName;
             lock (Registry)
             {
                 if (Registry.ContainsKey(guid))
@@ -26,22 +25,12 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
         public Guid GUID { get; }
 
-        public string SchemaName { get; }
-
         public static Schema Lookup(Guid guid)
         {
             lock (Registry)
             {
                 Registry.TryGetValue(guid, out Schema schema);
                 return schema;
-            }
-        }
-
-        public static IList<Schema> ListSchemas()
-        {
-            lock (Registry)
-            {
-                return new List<Schema>(Registry.Values);
             }
         }
     }

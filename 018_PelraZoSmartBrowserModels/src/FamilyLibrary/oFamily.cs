@@ -204,7 +204,7 @@ namespace PelraZo.SmartBrowser.Models.FamilyLibrary
         }
         public oFamily CloneByObject()
         {
-            return PelraZo.Utilities.ReflectionUtils.CloneObject(this);
+            return PelraZo.ElementUtils.ReflectionUtils.ReflectionUtils.CloneObject(this);
         }
         public override bool Equals(object? obj)
         {

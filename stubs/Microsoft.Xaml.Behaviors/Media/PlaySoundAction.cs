@@ -1,25 +1,7 @@
-// Stand-in for Microsoft.Xaml.Behaviors.Wpf, written for this project: an action that plays a sound file.
-using System;
-using System.Windows.Media;
-
+// Stand-in for Microsoft.Xaml.Behaviors.Wpf, written for this project: the play-sound action type (created only to load the assembly).
 namespace Microsoft.Xaml.Behaviors.Media
 {
-    public class PlaySoundAction : TriggerAction
+    public class PlaySoundAction
     {
-        public Uri Source { get; set; }
-
-        public double Volume { get; set; } = 0.5;
-
-        protected internal override void Invoke(object parameter)
-        {
-            if (Source == null)
-            {
-                return;
-            }
-
-            var player = new MediaPlayer { Volume = Volume };
-            player.Open(Source);
-            player.Play();
-        }
     }
 }

@@ -22,22 +22,6 @@ namespace Prism.Events
             }
         }
 
-        protected void RemoveSubscription(Delegate action)
-        {
-            lock (subscriptions)
-            {
-                subscriptions.Remove(action);
-            }
-        }
-
-        protected bool HasSubscription(Delegate action)
-        {
-            lock (subscriptions)
-            {
-                return subscriptions.Contains(action);
-            }
-        }
-
         protected IList<Delegate> GetSubscriptions()
         {
             lock (subscriptions)
@@ -75,10 +59,6 @@ namespace Prism.Events
     {
         public void Subscribe(Action action) => AddSubscription(action);
 
-        public void Unsubscribe(Action action) => RemoveSubscription(action);
-
-        public bool Contains(Action action) => HasSubscription(action);
-
         public void Publish()
         {
             foreach (Action action in GetSubscriptions().Cast<Action>())
@@ -91,10 +71,6 @@ namespace Prism.Events
     public class PubSubEvent<TPayload> : EventBase
     {
         public void Subscribe(Action<TPayload> action) => AddSubscription(action);
-
-        public void Unsubscribe(Action<TPayload> action) => RemoveSubscription(action);
-
-        public bool Contains(Action<TPayload> action) => HasSubscription(action);
 
         public void Publish(TPayload payload)
         {

@@ -1,6 +1,5 @@
 // Stand-in for Autodesk's Revit API (RevitAPI.dll), written for this project: categories and element/category sets.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Autodesk.Revit.DB
@@ -16,9 +15,7 @@ namespace Autodesk.Revit.DB
             { BuiltInCategory.OST_StructConnections, "Structural Connections" },
             { BuiltInCategory.OST_ProjectInformation, "Project Information" },
             { BuiltInCategory.OST_SpecialityEquipment, "Specialty Equipment" },
-            { BuiltInCategory.OST_DuctCurves, "Ducts" },
             { BuiltInCategory.OST_DuctFitting, "Duct Fittings" },
-            { BuiltInCategory.OST_PipeCurves, "Pipes" },
             { BuiltInCategory.OST_PipeFitting, "Pipe Fittings" },
             { BuiltInCategory.OST_CurtainWallPanels, "Curtain Panels" },
             { BuiltInCategory.OST_CurtainWallMullions, "Curtain Wall Mullions" },
@@ -28,16 +25,13 @@ namespace Autodesk.Revit.DB
 
         public Category(BuiltInCategory builtInCategory, string name = null)
         {
-            BuiltInCategory = builtInCategory;
             Id = new ElementId((long)builtInCategory);
             Name = name ?? DefaultName(builtInCategory);
         }
 
         public ElementId Id { get; }
 
-        public string Name { get; set; }
-
-        public BuiltInCategory BuiltInCategory { get; }
+        public string Name { get; }
 
         public static Category GetCategory(Document document, ElementId categoryId) => document?.FindCategory(categoryId);
 
@@ -65,51 +59,11 @@ namespace Autodesk.Revit.DB
         }
     }
 
-    public class CategorySet : IEnumerable
+    public class CategorySet
     {
-        private readonly List<Category> items = new List<Category>();
-
-        public int Size => items.Count;
-
-        public bool IsEmpty => items.Count == 0;
-
-        public bool Insert(Category category)
-        {
-            if (Contains(category))
-            {
-                return false;
-            }
-
-            items.Add(category);
-            return true;
-        }
-
-        public bool Contains(Category category) => items.Contains(category);
-
-        public IEnumerator GetEnumerator() => items.GetEnumerator();
     }
 
-    public class ElementSet : IEnumerable
+    public class ElementSet
     {
-        private readonly List<Element> items = new List<Element>();
-
-        public int Size => items.Count;
-
-        public bool IsEmpty => items.Count == 0;
-
-        public bool Insert(Element element)
-        {
-            if (Contains(element))
-            {
-                return false;
-            }
-
-            items.Add(element);
-            return true;
-        }
-
-        public bool Contains(Element element) => items.Contains(element);
-
-        public IEnumerator GetEnumerator() => items.GetEnumerator();
     }
 }

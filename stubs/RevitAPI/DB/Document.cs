@@ -6,7 +6,6 @@
 // `doc.ActiveView = view`. Category, FamilyName, Host etc. are settable on the stand-in types; Revit computes them in the real API.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Autodesk.Revit.DB
 {
@@ -17,17 +16,14 @@ namespace Autodesk.Revit.DB
         private readonly Dictionary<long, Category> categories = new Dictionary<long, Category>();
         private long nextId = 1000;
 
-        public Document(string title = "Project1")
+        public Document()
         {
-            Title = title;
             ProjectInformation = Add(new ProjectInfo
             {
                 Name = "Project Information",
                 Category = new Category(BuiltInCategory.OST_ProjectInformation, "Project Information")
             });
         }
-
-        public string Title { get; set; }
 
         public ProjectInfo ProjectInformation { get; }
 
@@ -75,26 +71,6 @@ namespace Autodesk.Revit.DB
 
             elementsByUniqueId.TryGetValue(uniqueId, out Element element);
             return element;
-        }
-
-        public ICollection<ElementId> Delete(ElementId elementId)
-        {
-            var deleted = new List<ElementId>();
-            Element element = GetElement(elementId);
-            if (element == null)
-            {
-                throw new ArgumentException("The element does not exist in the document.", nameof(elementId));
-            }
-
-            elements.Remove(element.Id.Value);
-            elementsByUniqueId.Remove(element.UniqueId);
-            deleted.Add(element.Id);
-            foreach (Element hosted in elements.Values.OfType<FamilyInstance>().Where(f => f.Host == element).ToList())
-            {
-                deleted.AddRange(Delete(hosted.Id));
-            }
-
-            return deleted;
         }
 
         internal IEnumerable<Element> Elements => elements.Values;

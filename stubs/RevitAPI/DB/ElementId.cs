@@ -3,7 +3,7 @@ using System;
 
 namespace Autodesk.Revit.DB
 {
-    public class ElementId : IEquatable<ElementId>, IComparable<ElementId>
+    public class ElementId : IEquatable<ElementId>
     {
         public static ElementId InvalidElementId { get; } = new ElementId(-1L);
 
@@ -17,27 +17,13 @@ namespace Autodesk.Revit.DB
         {
         }
 
-        public ElementId(BuiltInCategory category)
-            : this((long)category)
-        {
-        }
-
-        public ElementId(BuiltInParameter parameter)
-            : this((long)parameter)
-        {
-        }
-
         public long Value { get; }
-
-        public int IntegerValue => unchecked((int)Value);
 
         public bool Equals(ElementId other) => !(other is null) && other.Value == Value;
 
         public override bool Equals(object obj) => Equals(obj as ElementId);
 
         public override int GetHashCode() => Value.GetHashCode();
-
-        public int CompareTo(ElementId other) => other is null ? 1 : Value.CompareTo(other.Value);
 
         public override string ToString() => Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 

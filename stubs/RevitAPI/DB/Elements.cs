@@ -35,8 +35,6 @@ namespace Autodesk.Revit.DB
 
         public ElementId GroupId { get; set; } = ElementId.InvalidElementId;
 
-        public ElementId OwnerViewId { get; set; } = ElementId.InvalidElementId;
-
         /// <summary>Stand-in setup: the type id GetTypeId returns (a FamilyInstance falls back to its Symbol).</summary>
         public ElementId TypeId { get; set; }
 
@@ -94,8 +92,7 @@ namespace Autodesk.Revit.DB
         public bool CanBeHidden(View view) =>
             view != null
             && view.Document == Document
-            && !(this is ElementType || this is View || this is Family || this is ProjectInfo)
-            && (OwnerViewId == ElementId.InvalidElementId || OwnerViewId == view.Id);
+            && !(this is ElementType || this is View || this is Family || this is ProjectInfo);
 
         internal IEnumerable<Parameter> AllParameters()
         {
@@ -192,8 +189,6 @@ namespace Autodesk.Revit.DB
         {
             Category = new Category(BuiltInCategory.OST_Levels, "Levels");
         }
-
-        public double Elevation { get; set; }
     }
 
     public class View : Element
@@ -275,12 +270,7 @@ namespace Autodesk.Revit.DB
         public ViewFamily ViewFamily { get; set; } = ViewFamily.Invalid;
     }
 
-    public class CurveElement : Element
-    {
-        public Curve GeometryCurve { get; set; }
-    }
-
-    public class ModelCurve : CurveElement
+    public class ModelCurve : Element
     {
         public ModelCurve()
         {

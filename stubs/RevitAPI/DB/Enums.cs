@@ -16,17 +16,12 @@ namespace Autodesk.Revit.DB
         ALL_MODEL_MARK = -1001203,
         ELEM_CATEGORY_PARAM = -1140362,
         ELEM_FAMILY_PARAM = -1140356,
-        ELEM_FAMILY_AND_TYPE_PARAM = -1140360,
-        ELEM_TYPE_PARAM = -1140358,
         SYMBOL_FAMILY_NAME_PARAM = -1002002,
-        SYMBOL_NAME_PARAM = -1002001,
-        ID_PARAM = -1002100,
         HOST_ID_PARAM = -1001106,
         WALL_ATTR_FUNCTION = -1001006,
         STRUCTURAL_MATERIAL_TYPE = -1001160,
         REBAR_ELEM_HOOK_STYLE_DEF = -1018311,
-        OMNICLASS_DESCRIPTION = -1002503,
-        FILTER_CATEGORIES = -1017026
+        OMNICLASS_DESCRIPTION = -1002503
     }
 
     public enum BuiltInCategory
@@ -35,20 +30,14 @@ namespace Autodesk.Revit.DB
         OST_Walls = -2000011,
         OST_Windows = -2000014,
         OST_Doors = -2000023,
-        OST_Floors = -2000032,
         OST_Roofs = -2000035,
-        OST_Ceilings = -2000038,
         OST_Lines = -2000051,
         OST_Furniture = -2000080,
         OST_Columns = -2000100,
-        OST_Stairs = -2000120,
-        OST_Railings = -2000126,
         OST_GenericAnnotation = -2000150,
         OST_GenericModel = -2000151,
-        OST_Rooms = -2000160,
         OST_CurtainWallPanels = -2000170,
         OST_CurtainWallMullions = -2000171,
-        OST_Grids = -2000220,
         OST_Levels = -2000240,
         OST_Views = -2000279,
         OST_Casework = -2001000,
@@ -67,11 +56,8 @@ namespace Autodesk.Revit.DB
         OST_Planting = -2001360,
         OST_Entourage = -2001370,
         OST_DetailComponents = -2002000,
-        OST_Sheets = -2003100,
         OST_ProjectInformation = -2003101,
-        OST_DuctCurves = -2008000,
         OST_DuctFitting = -2008010,
-        OST_PipeCurves = -2008044,
         OST_PipeFitting = -2008049,
         OST_Rebar = -2009000,
         OST_StructConnections = -2009030
@@ -96,21 +82,6 @@ namespace Autodesk.Revit.DB
     public enum ViewFamily
     {
         Invalid = 0,
-        FloorPlan = 109,
-        Section = 113,
-        ThreeDimensional = 114,
         Drafting = 118
-    }
-
-    public enum SetComparisonResult
-    {
-        LeftEmpty = 1,
-        RightEmpty = 2,
-        BothEmpty = 3,
-        Subset = 4,
-        Superset = 8,
-        Overlap = 16,
-        Disjoint = 32,
-        Equal = 64
     }
 }

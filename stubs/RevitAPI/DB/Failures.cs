@@ -7,33 +7,21 @@ namespace Autodesk.Revit.DB
 {
     public enum FailureSeverity
     {
-        None = 0,
         Warning = 1,
-        Error = 2,
-        DocumentCorruption = 3
+        Error = 2
     }
 
     public enum FailureProcessingResult
     {
         Continue = 0,
         ProceedWithCommit = 1,
-        WaitForUserInput = 2,
         ProceedWithRollBack = 3
     }
 
     public enum FailureResolutionType
     {
         Invalid = -1,
-        Default = 0,
-        MoveElements = 1,
-        DeleteElements = 2,
-        FixElements = 3,
-        DetachElements = 4,
-        UnlockConstraints = 5,
-        SkipElements = 6,
-        SetValue = 7,
-        SaveDocument = 8,
-        Others = 9
+        Default = 0
     }
 
     public interface IFailuresPreprocessor

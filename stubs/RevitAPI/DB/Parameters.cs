@@ -30,29 +30,25 @@ namespace Autodesk.Revit.DB
     {
         private object value;
 
-        public Parameter(string name, StorageType storageType, object value = null, bool isShared = false, bool isReadOnly = false,
-            ForgeTypeId dataType = null)
-            : this(new InternalDefinition(name), storageType, value, isShared, isReadOnly, dataType)
+        public Parameter(string name, StorageType storageType, object value = null, bool isShared = false, bool isReadOnly = false)
+            : this(new InternalDefinition(name), storageType, value, isShared, isReadOnly)
         {
         }
 
         public Parameter(BuiltInParameter builtInParameter, StorageType storageType, object value = null, bool isShared = false,
-            bool isReadOnly = false, ForgeTypeId dataType = null)
+            bool isReadOnly = false)
             : this(new InternalDefinition(LabelUtils.GetLabelFor(builtInParameter), builtInParameter), storageType, value, isShared,
-                isReadOnly, dataType)
+                isReadOnly)
         {
         }
 
-        private Parameter(Definition definition, StorageType storageType, object value, bool isShared, bool isReadOnly,
-            ForgeTypeId dataType)
+        private Parameter(Definition definition, StorageType storageType, object value, bool isShared, bool isReadOnly)
         {
             Definition = definition;
             StorageType = storageType;
             IsShared = isShared;
             IsReadOnly = isReadOnly;
-            DataType = dataType ?? new ForgeTypeId();
             this.value = Normalize(storageType, value);
-            HasValue = value != null;
         }
 
         public Definition Definition { get; }
@@ -62,11 +58,6 @@ namespace Autodesk.Revit.DB
         public bool IsShared { get; }
 
         public bool IsReadOnly { get; }
-
-        public bool HasValue { get; private set; }
-
-        /// <summary>Stand-in setup: the spec of the value (e.g. SpecTypeId.Length, SpecTypeId.Boolean.YesNo), used by AsValueString.</summary>
-        public ForgeTypeId DataType { get; }
 
         public Element Element { get; internal set; }
 
@@ -85,11 +76,6 @@ namespace Autodesk.Revit.DB
                 case StorageType.String:
                     return AsString();
                 case StorageType.Integer:
-                    if (DataType == SpecTypeId.Boolean.YesNo)
-                    {
-                        return AsInteger() != 0 ? "Yes" : "No";
-                    }
-
                     if (((InternalDefinition)Definition).BuiltInParameter == BuiltInParameter.STRUCTURAL_MATERIAL_TYPE)
                     {
                         return ((StructuralMaterialType)AsInteger()).ToString();
@@ -97,7 +83,7 @@ namespace Autodesk.Revit.DB
 
                     return AsInteger().ToString(CultureInfo.InvariantCulture);
                 case StorageType.Double:
-                    return UnitUtils.FormatForDisplay(AsDouble(), DataType);
+                    return AsDouble().ToString("0.###", CultureInfo.InvariantCulture);
                 case StorageType.ElementId:
                     ElementId id = AsElementId();
                     Document document = Element?.Document;
@@ -129,14 +115,8 @@ namespace Autodesk.Revit.DB
             }
 
             object oldValue = value;
-            bool oldHasValue = HasValue;
-            Element?.Document?.Journal(() =>
-            {
-                value = oldValue;
-                HasValue = oldHasValue;
-            });
+            Element?.Document?.Journal(() => value = oldValue);
             value = newValue;
-            HasValue = true;
             return true;
         }
 

@@ -9,10 +9,7 @@ namespace Autodesk.Revit.DB
         Uninitialized = 0,
         Started = 1,
         RolledBack = 2,
-        Committed = 3,
-        Pending = 4,
-        Error = 5,
-        Proceed = 6
+        Committed = 3
     }
 
     /// <summary>
@@ -28,18 +25,7 @@ namespace Autodesk.Revit.DB
         public Transaction(Document document, string name)
         {
             this.document = document ?? throw new ArgumentNullException(nameof(document));
-            Name = name;
         }
-
-        public string Name { get; }
-
-        public string GetName() => Name;
-
-        public TransactionStatus GetStatus() => status;
-
-        public bool HasStarted() => status == TransactionStatus.Started;
-
-        public bool HasEnded() => status == TransactionStatus.Committed || status == TransactionStatus.RolledBack;
 
         public TransactionStatus Start()
         {

@@ -28,8 +28,6 @@ namespace Autodesk.Revit.DB
 
         public override int GetHashCode() => StringComparer.Ordinal.GetHashCode(TypeId ?? string.Empty);
 
-        public override string ToString() => TypeId;
-
         public static bool operator ==(ForgeTypeId left, ForgeTypeId right) =>
             left is null ? right is null : left.Equals(right);
 
@@ -85,12 +83,11 @@ namespace Autodesk.Revit.DB
     {
         private sealed class UnitInfo
         {
-            public UnitInfo(ForgeTypeId spec, ForgeTypeId unit, double factor, string symbol)
+            public UnitInfo(ForgeTypeId spec, ForgeTypeId unit, double factor)
             {
                 Spec = spec;
                 Unit = unit;
                 Factor = factor;
-                Symbol = symbol;
             }
 
             public ForgeTypeId Spec { get; }
@@ -99,25 +96,22 @@ namespace Autodesk.Revit.DB
 
             /// <summary>Display value = internal value * Factor.</summary>
             public double Factor { get; }
-
-            public string Symbol { get; }
         }
 
-        // The first unit listed for a spec is the one used to display it.
         private static readonly UnitInfo[] Units =
         {
-            new UnitInfo(SpecTypeId.Length, UnitTypeId.Millimeters, 304.8, "mm"),
-            new UnitInfo(SpecTypeId.Length, UnitTypeId.Centimeters, 30.48, "cm"),
-            new UnitInfo(SpecTypeId.Length, UnitTypeId.Meters, 0.3048, "m"),
-            new UnitInfo(SpecTypeId.Length, UnitTypeId.Feet, 1.0, "'"),
-            new UnitInfo(SpecTypeId.Length, UnitTypeId.Inches, 12.0, "\""),
-            new UnitInfo(SpecTypeId.Area, UnitTypeId.SquareMeters, 0.09290304, "m²"),
-            new UnitInfo(SpecTypeId.Area, UnitTypeId.SquareFeet, 1.0, "SF"),
-            new UnitInfo(SpecTypeId.Volume, UnitTypeId.CubicMeters, 0.028316846592, "m³"),
-            new UnitInfo(SpecTypeId.Volume, UnitTypeId.CubicFeet, 1.0, "CF"),
-            new UnitInfo(SpecTypeId.Angle, UnitTypeId.Degrees, 180.0 / Math.PI, "°"),
-            new UnitInfo(SpecTypeId.Angle, UnitTypeId.Radians, 1.0, "rad"),
-            new UnitInfo(SpecTypeId.Number, UnitTypeId.General, 1.0, string.Empty)
+            new UnitInfo(SpecTypeId.Length, UnitTypeId.Millimeters, 304.8),
+            new UnitInfo(SpecTypeId.Length, UnitTypeId.Centimeters, 30.48),
+            new UnitInfo(SpecTypeId.Length, UnitTypeId.Meters, 0.3048),
+            new UnitInfo(SpecTypeId.Length, UnitTypeId.Feet, 1.0),
+            new UnitInfo(SpecTypeId.Length, UnitTypeId.Inches, 12.0),
+            new UnitInfo(SpecTypeId.Area, UnitTypeId.SquareMeters, 0.09290304),
+            new UnitInfo(SpecTypeId.Area, UnitTypeId.SquareFeet, 1.0),
+            new UnitInfo(SpecTypeId.Volume, UnitTypeId.CubicMeters, 0.028316846592),
+            new UnitInfo(SpecTypeId.Volume, UnitTypeId.CubicFeet, 1.0),
+            new UnitInfo(SpecTypeId.Angle, UnitTypeId.Degrees, 180.0 / Math.PI),
+            new UnitInfo(SpecTypeId.Angle, UnitTypeId.Radians, 1.0),
+            new UnitInfo(SpecTypeId.Number, UnitTypeId.General, 1.0)
         };
 
         public static bool IsMeasurableSpec(ForgeTypeId specTypeId) => Units.Any(u => u.Spec == specTypeId);
@@ -129,24 +123,7 @@ namespace Autodesk.Revit.DB
         public static bool IsValidUnit(ForgeTypeId specTypeId, ForgeTypeId unitTypeId) =>
             Units.Any(u => u.Spec == specTypeId && u.Unit == unitTypeId);
 
-        public static IList<ForgeTypeId> GetValidUnits(ForgeTypeId specTypeId) =>
-            Units.Where(u => u.Spec == specTypeId).Select(u => u.Unit).ToList();
-
         public static double ConvertFromInternalUnits(double value, ForgeTypeId unitTypeId) => value * Find(unitTypeId).Factor;
-
-        public static double ConvertToInternalUnits(double value, ForgeTypeId unitTypeId) => value / Find(unitTypeId).Factor;
-
-        internal static string FormatForDisplay(double internalValue, ForgeTypeId specTypeId)
-        {
-            UnitInfo unit = Units.FirstOrDefault(u => u.Spec == specTypeId);
-            if (unit == null)
-            {
-                return internalValue.ToString("0.###", CultureInfo.InvariantCulture);
-            }
-
-            string text = (internalValue * unit.Factor).ToString("0.###", CultureInfo.InvariantCulture);
-            return unit.Symbol.Length == 0 ? text : text + " " + unit.Symbol;
-        }
 
         private static UnitInfo Find(ForgeTypeId unitTypeId) =>
             Units.FirstOrDefault(u => u.Unit == unitTypeId)
@@ -160,17 +137,12 @@ namespace Autodesk.Revit.DB
             { BuiltInParameter.ALL_MODEL_MARK, "Mark" },
             { BuiltInParameter.ELEM_CATEGORY_PARAM, "Category" },
             { BuiltInParameter.ELEM_FAMILY_PARAM, "Family" },
-            { BuiltInParameter.ELEM_FAMILY_AND_TYPE_PARAM, "Family and Type" },
-            { BuiltInParameter.ELEM_TYPE_PARAM, "Type" },
             { BuiltInParameter.SYMBOL_FAMILY_NAME_PARAM, "Family Name" },
-            { BuiltInParameter.SYMBOL_NAME_PARAM, "Type Name" },
-            { BuiltInParameter.ID_PARAM, "Id" },
             { BuiltInParameter.HOST_ID_PARAM, "Host Id" },
             { BuiltInParameter.WALL_ATTR_FUNCTION, "Function" },
             { BuiltInParameter.STRUCTURAL_MATERIAL_TYPE, "Structural Material" },
             { BuiltInParameter.REBAR_ELEM_HOOK_STYLE_DEF, "Style" },
-            { BuiltInParameter.OMNICLASS_DESCRIPTION, "OmniClass Title" },
-            { BuiltInParameter.FILTER_CATEGORIES, "Categories" }
+            { BuiltInParameter.OMNICLASS_DESCRIPTION, "OmniClass Title" }
         };
 
         public static string GetLabelFor(BuiltInParameter parameter)

@@ -18,7 +18,7 @@ namespace Autodesk.Revit.UI
             lastCreated = this;
         }
 
-        public UIDocument ActiveUIDocument { get; set; }
+        public UIDocument ActiveUIDocument { get; }
 
         /// <summary>The application Revit would run external events in: the last one created on this thread (else anywhere).</summary>
         internal static UIApplication Current => currentOnThread ?? lastCreated;
@@ -32,12 +32,6 @@ namespace Autodesk.Revit.UI
         }
 
         public Document Document { get; }
-
-        public View ActiveView
-        {
-            get => Document.ActiveView;
-            set => Document.ActiveView = value;
-        }
     }
 
     public class ExternalCommandData

@@ -13,21 +13,18 @@ namespace Autodesk.Revit.UI
     public enum ExternalEventRequest
     {
         Accepted = 0,
-        Pending = 1,
-        Denied = 2,
-        TimedOut = 3
+        Pending = 1
     }
 
     /// <summary>
     /// Revit runs a raised event's handler when it is next idle, with its UIApplication. Here Raise runs the handler at once
     /// with the UIApplication current when the event was created; a Raise during the handler's run is run after it.
     /// </summary>
-    public class ExternalEvent : IDisposable
+    public class ExternalEvent
     {
         private readonly IExternalEventHandler handler;
         private readonly UIApplication application;
         private bool running;
-        private bool disposed;
 
         private ExternalEvent(IExternalEventHandler handler, UIApplication application)
         {
@@ -42,11 +39,6 @@ namespace Autodesk.Revit.UI
 
         public ExternalEventRequest Raise()
         {
-            if (disposed)
-            {
-                return ExternalEventRequest.Denied;
-            }
-
             if (IsPending)
             {
                 return ExternalEventRequest.Pending;
@@ -61,7 +53,7 @@ namespace Autodesk.Revit.UI
             running = true;
             try
             {
-                while (IsPending && !disposed)
+                while (IsPending)
                 {
                     IsPending = false;
                     handler.Execute(application);
@@ -74,11 +66,6 @@ namespace Autodesk.Revit.UI
             }
 
             return ExternalEventRequest.Accepted;
-        }
-
-        public void Dispose()
-        {
-            disposed = true;
         }
     }
 }

@@ -50,6 +50,7 @@ public static class ReflectionUtils
 		}
 		catch
 		{
+			copyToThis = cloneThisObject;
 		}
 	}
 

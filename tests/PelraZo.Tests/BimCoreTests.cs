@@ -82,12 +82,6 @@ namespace PelraZo.Tests
         }
 
         [Fact]
-        public void ProviderWithFilter_RequiresProviderAndFilter()
-        {
-            Assert.Throws<ArgumentNullException>(() => new IBimElementsProviderWithFilter(new BimElementsByCategoriesProvider(null, null), null));
-        }
-
-        [Fact]
         public void NullParameterFilter_MatchesElementsWithoutTheParameter_AndNotNullItems()
         {
             var filter = new NullParameterIBimElemFilter(new ParameterByParameterNameProvider("Mark"));

@@ -92,6 +92,26 @@ namespace PelraZo.Tests
             }
         }
 
+        [Fact]
+        public void SetControlsText_TranslatesControlsAtAnyDepthFromTheFormsAssembly()
+        {
+            var label = new Label { Name = "labelInGroup", Text = "untranslated" };
+            var group = new GroupBox { Name = "groupBoxWithoutKey", Text = "group" };
+            group.Controls.Add(label);
+            using var form = new TranslatedForm();
+            form.Controls.Add(group);
+
+            Ac.Mui.Localization.SetControlsText(form);
+
+            Assert.Equal("Translated label", label.Text);
+            Assert.Equal("group", group.Text);
+        }
+
+        /// <summary>A form of this assembly, whose Tests.MuiResource.resx holds the key labelInGroup.</summary>
+        private sealed class TranslatedForm : Form
+        {
+        }
+
         /// <summary>
         /// Calls the command as Revit's menu would and, once its modal dialog is shown, hands the
         /// dialog to drive (which must close it).

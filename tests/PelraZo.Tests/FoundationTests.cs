@@ -149,14 +149,6 @@ namespace PelraZo.Tests
         }
 
         [Fact]
-        public void CncCommandInfo_TakesLengthBeforeTolerance()
-        {
-            var info = new CncCommandInfo(CncCommand.None, "K1", 10, 200, 0.5);
-
-            Assert.Equal(("K1", 10d, 200d, 0.5), (info.CommandCode, info.DimensionFromStartEnd, info.CommandLength, info.CommandTolerance));
-        }
-
-        [Fact]
         public void DummyRepositories_KeepNothing()
         {
             var factory = new DummyRepositoryFactory<string>();

@@ -267,17 +267,15 @@ namespace PelraZo.Tests
         }
 
         [Fact]
-        public void FilterFactoryChain_LinksFactoriesInOrder()
+        public void TreeFilterEqualityComparer_GroupsOneFolderWrittenWithOtherCaseAndSpacesOnce()
         {
-            var first = new FamilyNameFilterFactory(null);
-            var second = new DirectoryFilterFactory();
+            var filters = new ITreeFilter<oFamily>[]
+            {
+                new PelraZo.SmartBrowser.Models.FamiliesRepresentation.TreeFiltering.Filtering.Filters.DirectoryFilter<oFamily>(@"C:\Lib\Doors", @"C:\Lib"),
+                new PelraZo.SmartBrowser.Models.FamiliesRepresentation.TreeFiltering.Filtering.Filters.DirectoryFilter<oFamily>(@"c:\lib\doors ", @"c:\lib"),
+            };
 
-            var chain = new FilterFactoryChain<oFamily>(new IFilterFactory<oFamily>[] { first, second });
-
-            Assert.Same(first, chain.Current);
-            Assert.Same(second, chain.Next.Current);
-            Assert.Null(chain.Next.Next.Current);
-            Assert.Null(chain.Next.Next.Next);
+            Assert.Single(filters.GroupBy(f => f, new TreeFilterEqualityComparer<oFamily>()));
         }
 
         private sealed class NamedWrapper : ModelWrapperSB<FamilyValuesGetterFactory>

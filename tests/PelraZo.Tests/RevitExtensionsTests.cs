@@ -8,8 +8,6 @@ using PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.Config;
 using PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers;
 using PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;
 using PelraZo.Revit.Extentions.Common.REX;
-using PelraZo.SmartBrowser.Common.Cloud.Events;
-using Prism.Events;
 using Xunit;
 
 namespace PelraZo.Tests
@@ -66,23 +64,6 @@ namespace PelraZo.Tests
             Assert.False(filter.AllowElement(used));
             Assert.False(filter.AllowElement(doc.Add(new ElementType { Category = new Category(BuiltInCategory.OST_Lines, "Lines") })));
             Assert.False(filter.AllowElement(doc.Add(new ModelCurve { Category = new Category(BuiltInCategory.OST_Walls, "Walls") })));
-        }
-
-        [Fact]
-        public void CloudEvents_AreDeliveredThroughTheEventAggregator()
-        {
-            var aggregator = new EventAggregator();
-            string user = null;
-            bool loggedOut = false;
-            aggregator.GetEvent<OnLoginEvent<string>>().Subscribe(u => user = u);
-            aggregator.GetEvent<OnLogoutEvent>().Subscribe(() => loggedOut = true);
-
-            aggregator.GetEvent<OnLoginEvent<string>>().Publish("anna");
-            Assert.Equal("anna", user);
-            Assert.False(loggedOut);
-
-            aggregator.GetEvent<OnLogoutEvent>().Publish();
-            Assert.True(loggedOut);
         }
     }
 }

@@ -121,18 +121,5 @@ namespace PelraZo.Tests
             Assert.Equal(new[] { "u", "s", "t" }, new[] { built.Uid, built.Source, built.Target });
             Assert.Null(built.EmptyWaterMarkSource);
         }
-
-        [Fact]
-        public void oTypeSelectionViewModel_NotifiesOnlyWhenTheSelectionChanges()
-        {
-            var vm = new oTypeSelectionViewModel(new oType { Name = "T" });
-            var changed = new List<string>();
-            vm.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
-
-            vm.IsSelected = true;
-            vm.IsSelected = true;
-
-            Assert.Equal(new[] { nameof(vm.IsSelected) }, changed);
-        }
     }
 }

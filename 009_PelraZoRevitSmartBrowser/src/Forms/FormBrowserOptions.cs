@@ -47,7 +47,7 @@ namespace PelraZo.Revit.SmartBrowser.Forms
                 ?? DefaultPathSettingsFactory.Create();
             textBoxCompanyFolder.Text = GetCompanyConfigPath()?.PathText;
             tabControlOptions.TabPages.Add(tabPageCompany);
-            Localization.SetControlsText(tabPageCompany);
+            Localization.SetControlsText(this);
         }
 
         private ConfigPath GetCompanyConfigPath()

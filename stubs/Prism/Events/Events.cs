@@ -57,15 +57,6 @@ namespace Prism.Events
 
     public class PubSubEvent : EventBase
     {
-        public void Subscribe(Action action) => AddSubscription(action);
-
-        public void Publish()
-        {
-            foreach (Action action in GetSubscriptions().Cast<Action>())
-            {
-                action();
-            }
-        }
     }
 
     public class PubSubEvent<TPayload> : EventBase

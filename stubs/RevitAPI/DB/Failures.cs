@@ -110,8 +110,6 @@ namespace Autodesk.Revit.DB
         public bool HasResolutions() => hasResolutions;
 
         public FailureResolutionType GetCurrentResolutionType() => hasResolutions ? FailureResolutionType.Default : FailureResolutionType.Invalid;
-
-        public override string ToString() => severity + " " + definitionId + ": " + descriptionText;
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 
+[assembly: ThemeInfo(ResourceDictionaryLocation.None, ResourceDictionaryLocation.SourceAssembly)]
 
 namespace PelraZo.Wpf.Styles.CustomTemplates.DataGrids
 {

@@ -51,7 +51,11 @@ namespace Ac.Mui
         /// </summary>
         public static void SetControlsText(Control container)
         {
-            Assembly assembly = container.GetType().Assembly;
+            SetControlsText(container, container.GetType().Assembly);
+        }
+
+        private static void SetControlsText(Control container, Assembly assembly)
+        {
             foreach (Control control in container.Controls)
             {
                 string text = FindString(assembly, control.Name);
@@ -60,7 +64,7 @@ namespace Ac.Mui
                     control.Text = text;
                 }
 
-                SetControlsText(control);
+                SetControlsText(control, assembly);
             }
         }
 

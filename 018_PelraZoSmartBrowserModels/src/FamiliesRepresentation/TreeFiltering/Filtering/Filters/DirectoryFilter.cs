@@ -100,12 +100,8 @@ public class DirectoryFilter<T> : ITreeFilter<T>, IEquatable<ITreeFilter<T>>
         return rootDir && filterValues && textValue;
     }
 
-    /// <summary>
-    /// The hash uses the untrimmed, case-kept values, so two filters that are equal only after
-    /// trimming or lowering can hash differently.
-    /// </summary>
     public override int GetHashCode()
     {
-        return $"{RootDirectory}-{FilterValue}-{TextValue}".GetHashCode();
+        return $"{RootDirectory?.Trim().ToLower()}-{(FilterValue as string)?.Trim().ToLower()}-{TextValue?.Trim().ToLower()}".GetHashCode();
     }
 }

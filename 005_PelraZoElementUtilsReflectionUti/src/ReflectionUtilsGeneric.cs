@@ -5,16 +5,17 @@ using System.Collections.Generic;
 namespace PelraZo.ElementUtils.ReflectionUtils;
 
 /// <summary>
-/// Recursive search over public properties collecting every value assignable to T; there is no
-/// cycle or depth guard.
+/// Recursive search over public properties collecting every value assignable to T; an object
+/// already on the path being searched is not descended into again.
 /// </summary>
 public class ReflectionUtilsGeneric<T> where T : class
 {
 	public List<T> _found = new List<T>();
+	private readonly List<object> _path = new List<object>();
 
 	public void FindProperties(object obj)
 	{
-		if (obj == null)
+		if (obj == null || _path.Exists(x => ReferenceEquals(x, obj)))
 		{
 			return;
 		}
@@ -31,6 +32,7 @@ public class ReflectionUtilsGeneric<T> where T : class
 			return;
 		}
 
+		_path.Add(obj);
 		foreach (var prop in type.GetProperties())
 		{
 			try
@@ -73,5 +75,6 @@ public class ReflectionUtilsGeneric<T> where T : class
 			{
 			}
 		}
+		_path.RemoveAt(_path.Count - 1);
 	}
 }

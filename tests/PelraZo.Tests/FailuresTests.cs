@@ -36,7 +36,7 @@ namespace PelraZo.Tests
         }
 
         [Fact]
-        public void FailureManagerForUpdate_LogsAndResolvesOnlyTheListedFailuresThenRollsBack()
+        public void FailureManagerForUpdate_LogsAndResolvesOnlyTheListedFailuresThenCommits()
         {
             string log = Path.GetTempFileName();
             try
@@ -49,10 +49,10 @@ namespace PelraZo.Tests
                 Assert.Equal("", File.ReadAllText(log));
 
                 var accessor = new FailuresAccessor("t", new[] { Warning(), other, listed });
-                Assert.Equal(FailureProcessingResult.ProceedWithRollBack, manager.PreprocessFailures(accessor));
+                Assert.Equal(FailureProcessingResult.ProceedWithCommit, manager.PreprocessFailures(accessor));
                 Assert.Equal(new[] { listed }, accessor.ResolvedFailures);
                 Assert.Single(accessor.DeletedWarnings);
-                Assert.Contains(listed.ToString(), File.ReadAllText(log));
+                Assert.Contains(listed.GetDescriptionText(), File.ReadAllText(log));
             }
             finally
             {

@@ -82,6 +82,7 @@ namespace PelraZo.Tests
                 Items = new List<object> { "text", b },
                 Next = new Node { Item = c, Next = new ElementId(5L) }
             };
+            ((Node)root.Next).Items = new List<object> { root };
 
             var found = ElementReflection.FindPropertiesOfType<Mark>(root);
 

@@ -71,6 +71,11 @@ namespace PelraZo.Tests
             noPersonal.SetPersonalPathActive("p");
             Assert.Equal(PathType.Personal, noPersonal.Configs[0].Type);
             Assert.Equal("p", noPersonal.GetPath());
+
+            var companySelected = Paths(ConfigPath.Create(PathType.Personal, Guid.NewGuid(), false, "a"),
+                ConfigPath.Create(PathType.Company, Guid.NewGuid(), true, "b"));
+            companySelected.SetPersonalPathActive("p");
+            Assert.Equal(PathType.Personal, Assert.Single(companySelected.Configs, x => x.IsSelected).Type);
         }
 
         [Fact]

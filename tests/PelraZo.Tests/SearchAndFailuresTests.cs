@@ -28,7 +28,7 @@ namespace PelraZo.Tests
             new oFamily
             {
                 FamilyName = "Window", Version = "2023", Path = "/lib/Window.rfa",
-                Types = new List<oType> { new oType { Name = "1200x1500", Parameters = new List<ParameterData> { Param("Height", "1500", true) } } }
+                Types = new List<oType> { new oType { Name = "1200x1500", Parameters = new List<ParameterData> { Param("Height", "1500", true), Param("Depth", "", true) } } }
             }
         };
 
@@ -42,6 +42,7 @@ namespace PelraZo.Tests
         [InlineData("ParameterName", "doesNotContain", "fin", null, null, "Door:900x2100|Window:1200x1500")]
         [InlineData("ParameterName", "equals", "Width", "700", "isGreaterThan", "Door:900x2100")]
         [InlineData("ParameterName", "equals", "Width", "600.5", "isLessThanOrEqualsTo", "Door:600x2100")]
+        [InlineData("ParameterName", "equals", "Depth", "5", "isLessThan", "nothing")]
         [InlineData("ParameterName", "contains", "i", "oak", "contains", "Door:600x2100")]
         [InlineData("VersionValue", "doesNotEqual", "2024", null, null, "Window:1200x1500")]
         public void SearchManager_FindsFamiliesAndTypes(string type, string condition, string text, string textAnd, string conditionAnd, string expected)

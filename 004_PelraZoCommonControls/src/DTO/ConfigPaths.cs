@@ -95,8 +95,8 @@ namespace PelraZo.CommonControls.DTO
             
             ConfigPath configPath = this.Configs.Find(x => x.Type == PathType.Personal);
 
-            // Other entries are not deselected here, so another entry can stay selected alongside
-            // the Personal one.
+            // Other entries are deselected, so the Personal one is the only one selected.
+            this.SetAllPathToFalse();
             configPath.IsSelected = true;
             configPath.PathText = path;
         }

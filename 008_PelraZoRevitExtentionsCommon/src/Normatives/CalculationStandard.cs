@@ -98,7 +98,7 @@ namespace PelraZo.Revit.Extentions.Common.Normatives
                 }
                 dataTable.DefaultView.Sort = "Directories";
                 GC.Collect();
-                FormShowData formShowData = new FormShowData(dataTable.DefaultView, "Project Data - Get Folder", DataGridViewSelectionMode.FullRowSelect, new bool[1]
+                using FormShowData formShowData = new FormShowData(dataTable.DefaultView, "Project Data - Get Folder", DataGridViewSelectionMode.FullRowSelect, new bool[1]
                 {
                     true
                 }, new int[1]

@@ -287,7 +287,7 @@ namespace PelraZo.Revit.Extentions.Common.Openings
             if (promptForFile == null)
             {
                 string fileName = "";
-                OpenFileDialog openFileDialog = new OpenFileDialog();
+                using OpenFileDialog openFileDialog = new OpenFileDialog();
                 openFileDialog.Filter = "XML files (*.xml)|*.xml";
                 if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {

@@ -168,7 +168,7 @@ namespace PelraZo.Revit.Extentions.Common.Persistence
             }
             catch (Exception ex) 
             {
-                
+                throw;
             }
         }
 
@@ -215,7 +215,7 @@ namespace PelraZo.Revit.Extentions.Common.Persistence
                 foreach (var uid in deletedUids)
                 {
                     var dv = GetDataView(uid);
-                    if (dv.Count == 1)
+                    if (dv?.Count == 1)
                     {
                         dv[0].Delete();
                     }
@@ -225,7 +225,7 @@ namespace PelraZo.Revit.Extentions.Common.Persistence
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
     }

@@ -83,15 +83,15 @@ namespace PelraZo.Revit.Extentions.Common.RulesConfiguration
                     }
                     copied = true;
 
-                    // Target is the "_"-prefixed name, the same name Serialize writes to, with a
-                    // suffix added if that file already exists.
-                    string path = ApplicationData.GetFileName("_" + this.RulesConfigurationFileName, ApplicationData.FileExistsAction.SameNameWithSuffix);
-                    File.Copy(Path.Combine(this._libraryLocation, this.RulesConfigurationFileName), path);
+                    // Target is the "_"-prefixed name, the same name Serialize writes to; a stale
+                    // file there is overwritten, so the retry reads the library's copy.
+                    string path = ApplicationData.GetFilePath("_" + this.RulesConfigurationFileName);
+                    File.Copy(Path.Combine(this._libraryLocation, this.RulesConfigurationFileName), path, true);
                 }
 
-                // After the retry, a configuration that still mismatches the version is thrown
-                // away in favour of the default.
-                if (Version != this.RulesConfiguration.Version)
+                // After the retry, a configuration that is missing or still mismatches the version
+                // is thrown away in favour of the default.
+                if (Version != this.RulesConfiguration?.Version)
                 {
                     this.RulesConfiguration = null;
                 }
@@ -305,6 +305,7 @@ namespace PelraZo.Revit.Extentions.Common.RulesConfiguration
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 

@@ -123,17 +123,16 @@ namespace PelraZo.Revit.SmartBrowser.FailuresHandling
                         try
                         {
 
-                            LoggingUtilities.WriteToLogFileMessage(failure.ToString(), _filePath);
+                            LoggingUtilities.WriteToLogFileMessage(failure.GetDescriptionText(), _filePath);
                         }
                         catch
                         {
 
                         }
 
-                        // The error is resolved, yet the transaction still rolls back, so the
-                        // change is undone whenever one of these errors appears.
+                        // The error is resolved and the transaction goes on to commit.
                         failuresAccessor.ResolveFailure(failure);
-                        return FailureProcessingResult.ProceedWithRollBack;
+                        return FailureProcessingResult.ProceedWithCommit;
                     }
                 }
             }

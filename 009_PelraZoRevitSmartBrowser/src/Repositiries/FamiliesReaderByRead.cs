@@ -58,7 +58,7 @@ namespace PelraZo.Revit.SmartBrowser.Repositiries
             };
 
             // FileMode.Open throws when the file does not exist and never creates it.
-            using (Stream sm = new FileStream(this.XmlFilePath, FileMode.Open))
+            using (Stream sm = new FileStream(this.XmlFilePath, FileMode.Open, FileAccess.Read))
             {
                 using (var xmlreader = XmlReader.Create(sm, reader_settings))
                 {
@@ -275,7 +275,7 @@ namespace PelraZo.Revit.SmartBrowser.Repositiries
 
             // Unlike the other readers, errors opening or parsing the file are not caught here and
             // reach the caller.
-            using (Stream sm = new FileStream(fullPath, FileMode.Open))
+            using (Stream sm = new FileStream(fullPath, FileMode.Open, FileAccess.Read))
             {
                 // No reader settings are passed, so comments and whitespace are not skipped.
                 // ReadToFollowing passes over them anyway.

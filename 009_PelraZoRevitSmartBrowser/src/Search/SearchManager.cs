@@ -318,18 +318,16 @@ namespace PelraZo.Revit.SmartBrowser.Search
                 if (isDouble)
                 {
                     // If a string fails to parse, its value stays 0.0. The equality-based
-                    // conditions then compare against zero.
+                    // conditions then compare against zero; the ordering conditions match only
+                    // when both strings parse.
                     if (double.TryParse(searchS, out srchD))
                     {
                         isSrchD = true;
                     }
 
-                    if (double.TryParse(fromS, out fromD))
+                    if (!double.TryParse(fromS, out fromD))
                     {
-                        if (isSrchD)
-                        {
-                            isSrchD = true;
-                        }
+                        isSrchD = false;
                     }
                 }
 

@@ -64,10 +64,12 @@ namespace PelraZo.ElementExtentions.StorageClasses.CNC
                 ref trussMembers, ref trussFaceBasedMemberIds, ref faceBasedMembers);
 
                 // Bounding Boxen der Hostsoberflächen
-                List<CNCElement> memebersLocationCurvesAll = CncElementUtils.ExtractLocationCurvesForTrussMembers(webs, CNCElementType.None);
+                List<CNCElement> memebersLocationCurvesAll = CncElementUtils.ExtractLocationCurvesForTrussMembers(trussMembers, CNCElementType.None);
                 // Center-Lines
-                List<CNCElement> memebersLocationCurvesChords = CncElementUtils.ExtractLocationCurvesForTrussMembers(trussMembers, CNCElementType.Chord);
-                List<CNCElement> memebersLocationCurvesWebs = CncElementUtils.ExtractLocationCurvesForTrussMembers(faceBasedMembers, CNCElementType.Web);
+                List<CNCElement> memebersLocationCurvesChords = CncElementUtils.ExtractLocationCurvesForTrussMembers(chords, CNCElementType.Chord);
+                List<CNCElement> memebersLocationCurvesWebs = CncElementUtils.ExtractLocationCurvesForTrussMembers(webs, CNCElementType.Web);
+                // GetCNCElementType tells chords from webs by these ids.
+                chordsIds = chords.Select(x => x.Id.IntOrLong()).ToList();
                 // Matching is by element id, so the same instance found in several lists is
                 // classified once.
                 Predicate<CNCElement> isChord = x => memebersLocationCurvesChords.Any(y => y.InstanceElement.Id == x.InstanceElement.Id);

@@ -125,11 +125,11 @@ namespace PelraZo.CommonControls.Filtering.Implementations.FiltersBy
         public static IValueGeterAndSetter<Element, Parameter, object> GetValueProvider(Parameter par, bool isTypeParameter = false)
         {
             var bip = BuiltInParameter.INVALID;
-            // This works only when the id's string form is a defined enum name; when it is not,
-            // bip stays INVALID and the parameter is looked up by name.
-            if (Enum.IsDefined(typeof(BuiltInParameter), par.Id.ToString()))
+            // A built-in parameter's id is its enum value; for any other id bip stays INVALID and
+            // the parameter is looked up by name.
+            if (Enum.IsDefined(typeof(BuiltInParameter), par.Id.IntegerValue))
             {
-                bip = (BuiltInParameter)Enum.Parse(typeof(BuiltInParameter), par.Id.ToString(), true);
+                bip = (BuiltInParameter)par.Id.IntegerValue;
             }
 
             if (par.StorageType == StorageType.Double)

@@ -87,9 +87,8 @@ namespace PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
                                 // Zero-padded indices keep string sorting in chain order, e.g.
                                 // curve 2, element 13 gives "00002-00013".
                                 elementData.SMmark = i.ToString("00000") + "-" + j.ToString("00000");
-                                // Unpadded, so pairs can collide, e.g. curve 1 element 12 and
-                                // curve 11 element 2 both give "112".
-                                elementData.OrderByCurves = $"{i}{j}";
+                                // Zero-padded like SMmark, so no two curve/element pairs share a key.
+                                elementData.OrderByCurves = $"{i:00000}{j:00000}";
                                 // Counts across all curves, so empty curves leave no gap in the
                                 // numbering.
                                 elementData.OrderingMark = $"{number}";
@@ -288,6 +287,7 @@ namespace PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
                             MessageBoxUtilities.ShowMessage1(
                                 Localization.GetString("messagePleaseSelectedModelCurvesAreNotContinuous"),
                                 MessageBoxIcon.Warning);
+                            Progress.Show();
                             return null;
                             }
 

@@ -108,7 +108,7 @@ namespace PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
                 }
             catch (System.Exception)
                 {
-                // ignored
+                pParam = null;
                 }
             return pParam;
             }

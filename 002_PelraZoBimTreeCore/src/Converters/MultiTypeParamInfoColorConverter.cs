@@ -96,9 +96,8 @@ namespace PelraZo.BimTreeCore.Converters
             }
             catch
             {
-                // Returns false rather than a brush on failure, so the bound property gets a
-                // non-brush value.
-                return false;
+                // Falls back to the default instance colour, as when no colour can be chosen.
+                return _instanceParameter;
             }
 
             return _instanceParameter;

@@ -148,11 +148,11 @@ namespace PelraZo.Common.Model
         }
 
         /// <summary>
-        /// Compares by the id and name hash only; a null other gives false.
+        /// Compares by the id and name; a null other gives false.
         /// </summary>
         public bool Equals (DisplayModel<T> other)
         {
-            return this.GetHashCode() == other?.GetHashCode();
+            return other != null && base.Equals(other);
         }
 
         public override int GetHashCode ()

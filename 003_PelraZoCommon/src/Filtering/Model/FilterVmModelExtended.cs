@@ -66,6 +66,7 @@ namespace PelraZo.Common.Filtering.Model
             set
             {
                 SetProperty(ref _currentFilter, value, "CurrentFilter");
+                CheckIfSearchCriteriasAreAvailable();
                 OnPropertyChanged("AvailableCriterias");
                 OnPropertyChanged("CurrentCriteria");
                 // Before Lodaded is set, a restored search term survives the initial assignment of
@@ -97,8 +98,7 @@ namespace PelraZo.Common.Filtering.Model
             set
             {
                 SetProperty(ref _currentCriteria, value, "CurrentCriteria");
-                // Runs after the field is stored because the check reads _currentCriteria, not the
-                // resolved getter value.
+                // Runs after the field is stored because the check reads the resolved getter value.
                 CheckIfSearchCriteriasAreAvailable();
                 OnPropertyChanged("CurrentSearchTerm");
             }
@@ -186,13 +186,14 @@ namespace PelraZo.Common.Filtering.Model
         {
             // Null, empty, null/not-null and yes/no style criteria need no typed value, so they
             // turn the search term off; any other criteria turns it on.
-            if (_currentCriteria == null || _currentCriteria?.Guid == CriteriaComparersConstants.EmptyCriteriaComparerGuid ||
-                _currentCriteria?.Guid == ParameterNotNullCriteriaComparer<TElement, TParameter>.ValueNotNullCriteriaComparerGUID ||
-                _currentCriteria?.Guid == ParameterNullCriteriaComparer<TElement, TParameter>.ValueNullCriteriaComparerGUID ||
-                _currentCriteria?.Guid == BooleanComparers.BooleanYes<TElement, TParameter>.BooleanYesGuid ||
-                _currentCriteria?.Guid == BooleanComparers.BooleanNo<TElement, TParameter>.BooleanNoGuid ||
-                _currentCriteria?.Guid == BooleanComparers.BooleanNotYes<TElement, TParameter>.BooleanNotYesGuid ||
-                _currentCriteria?.Guid == BooleanComparers.BooleanNotNo<TElement, TParameter>.BooleanNotNoGuid)
+            var currentCriteria = CurrentCriteria;
+            if (currentCriteria == null || currentCriteria?.Guid == CriteriaComparersConstants.EmptyCriteriaComparerGuid ||
+                currentCriteria?.Guid == ParameterNotNullCriteriaComparer<TElement, TParameter>.ValueNotNullCriteriaComparerGUID ||
+                currentCriteria?.Guid == ParameterNullCriteriaComparer<TElement, TParameter>.ValueNullCriteriaComparerGUID ||
+                currentCriteria?.Guid == BooleanComparers.BooleanYes<TElement, TParameter>.BooleanYesGuid ||
+                currentCriteria?.Guid == BooleanComparers.BooleanNo<TElement, TParameter>.BooleanNoGuid ||
+                currentCriteria?.Guid == BooleanComparers.BooleanNotYes<TElement, TParameter>.BooleanNotYesGuid ||
+                currentCriteria?.Guid == BooleanComparers.BooleanNotNo<TElement, TParameter>.BooleanNotNoGuid)
             {
                 SearchTermAvailable = false;
                 // Writes the field directly and raises no notification of its own, although

@@ -150,20 +150,21 @@ namespace PelraZo.Repository.Data.Xml.Implemantations
                     if (!String.IsNullOrEmpty(_familiesLocations))
                     {
                         // The extension match is case-sensitive, so ".RFA" files are not picked
-                        // up. Matches are appended to the same list that AddFilePath fills.
+                        // up. Matches not yet listed are appended to the same list that AddFilePath
+                        // fills.
                         var _familiesFiles = Directory.GetFiles(_familiesLocations, "*.*", SearchOption.AllDirectories)
                             .Where(s => s.EndsWith(".rfa") || s.EndsWith(".rvt") || s.EndsWith(".rte")).ToList();
-                        _filesToAdd.AddRange(_familiesFiles);
+                        _filesToAdd.AddRange(_familiesFiles.Except(_filesToAdd).ToList());
                     }
                     if (!String.IsNullOrEmpty(_extraFilesLocations))
                     {
                         var pngs = Directory.GetFiles(_extraFilesLocations, "*.png", SearchOption.AllDirectories);
-                        _filesToAdd.AddRange(pngs);
+                        _filesToAdd.AddRange(pngs.Except(_filesToAdd).ToList());
                     }
                     if (!String.IsNullOrEmpty(_extraFilesLocations))
                     {
                         var pngs = Directory.GetFiles(_extraFilesLocations, "*.dwf", SearchOption.AllDirectories);
-                        _filesToAdd.AddRange(pngs);
+                        _filesToAdd.AddRange(pngs.Except(_filesToAdd).ToList());
                     }
 
                     // The cover is set only from an existing local file. An empty or missing path

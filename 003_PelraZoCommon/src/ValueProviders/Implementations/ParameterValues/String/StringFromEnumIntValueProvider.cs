@@ -49,8 +49,7 @@ namespace PelraZo.Common.ValueProviders.Implementations.ParameterValues.String
                     var idx = Array.IndexOf(ReberEelemHookStyles, str);
                     if(idx >= 0 && idx < ReberEelemHookStyles.Length)
                     {
-                        PelraZo.ElementUtils.ParameterUtilsAc.SetParameterValue(p, idx);
-                        return true;
+                        return PelraZo.ElementUtils.ParameterUtilsAc.SetParameterValue(p, idx);
                     }
                 }
             }

@@ -86,9 +86,8 @@ namespace PelraZo.CommonControls.DTO
                 return;
             }
 
-            // Type != 0 tests for the enum's zero member, which is taken to be Personal, and
-            // inserts a Personal entry at the front when none exists.
-            if (Configs.All(x => x.Type != 0))
+            // Inserts a Personal entry at the front when none exists.
+            if (Configs.All(x => x.Type != PathType.Personal))
             {
                 Configs.Insert(0, ConfigPath.Create(PathType.Personal, Guid.NewGuid(), true, path));
             }
@@ -155,7 +154,7 @@ namespace PelraZo.CommonControls.DTO
 
         private ConfigPaths ConstructDefault()
         {
-            var paths = new ConfigPaths()
+            return new ConfigPaths()
             {
                 Configs =
                 {
@@ -163,7 +162,6 @@ namespace PelraZo.CommonControls.DTO
                     ConfigPath.Create(PathType.Company, Guid.NewGuid(), false, _defaultCompanyPath),
                 }
             };
-            return paths;
         }
 
         /// <summary>
@@ -171,8 +169,7 @@ namespace PelraZo.CommonControls.DTO
         /// </summary>
         public static ConfigPaths Create(string defaultPersonalPath = null)
         {
-            var df = new DefaultPathSettingsFactory(defaultPersonalPath);
-            return df.Construct();
+            return new DefaultPathSettingsFactory(defaultPersonalPath).Construct();
         }
     }
 }

@@ -18,11 +18,11 @@ namespace PelraZo.CommonControls.UI.ItemsMapping.TwoTextBoxMapping {
 			return TextBoxMappingEntryViewModel.Create(uid, source, target).SetEventAggregator(_eventAggregator);
 		}
 		public TextBoxMappingEntryViewModel Empty() {
-			TextBoxMappingEntryViewModel tbmevm =  TextBoxMappingEntryViewModel.Empty(_eventAggregator);
+			TextBoxMappingEntryViewModel entry = TextBoxMappingEntryViewModel.Empty(_eventAggregator);
 			// Only empty entries receive the builder's watermarks; Build does not copy them.
-			tbmevm.EmptyWaterMarkSource = EmptyWaterMarkSource;
-			tbmevm.EmptyWaterMarkTarget = EmptyWaterMarkTarget;
-			return tbmevm;
+			entry.EmptyWaterMarkSource = EmptyWaterMarkSource;
+			entry.EmptyWaterMarkTarget = EmptyWaterMarkTarget;
+			return entry;
 		}
 	}
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -128,12 +127,11 @@ public class GetValueComboboxWithTextViewModel<T> : ViewModelBaseWithUIValidatio
   /// </summary>
   public static GetValueComboboxWithTextViewModel<T> Create(List<DisplayModel<T>> availableItems, DisplayModel<T> selectedItem)
   {
-    GetValueComboboxWithTextViewModel<T> viewModel = new()
+    return new()
     {
       AvailableItems = new ObservableCollection<DisplayModel<T>>(availableItems),
       SelectedItem = selectedItem,
     };
-    return viewModel;
   }
 
   /// <summary>
@@ -209,7 +207,7 @@ public class GetValueComboboxWithTextViewModel<T> : ViewModelBaseWithUIValidatio
     if (_textValueVisible == Visibility.Visible && Lodaded)
     {
       // A null culture is passed; an empty or whitespace message counts as valid.
-      string? message = _textValueValidation.Validate(TextValue, (CultureInfo)null).ErrorContent?.ToString();
+      string? message = _textValueValidation.Validate(TextValue, null).ErrorContent?.ToString();
       if (!string.IsNullOrWhiteSpace(message))
       {
         AddUIValidationError(nameof(TextValue), message);

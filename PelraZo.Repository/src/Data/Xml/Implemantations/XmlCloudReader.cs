@@ -152,9 +152,9 @@ namespace PelraZo.Repository.Data.Xml.Implemantations
                         // The extension match is case-sensitive, so ".RFA" files are not picked
                         // up. Matches not yet listed are appended to the same list that AddFilePath
                         // fills.
-                        var _familiesFiles = Directory.GetFiles(_familiesLocations, "*.*", SearchOption.AllDirectories)
+                        var familiesFiles = Directory.GetFiles(_familiesLocations, "*.*", SearchOption.AllDirectories)
                             .Where(s => s.EndsWith(".rfa") || s.EndsWith(".rvt") || s.EndsWith(".rte")).ToList();
-                        _filesToAdd.AddRange(_familiesFiles.Except(_filesToAdd).ToList());
+                        _filesToAdd.AddRange(familiesFiles.Except(_filesToAdd).ToList());
                     }
                     if (!String.IsNullOrEmpty(_extraFilesLocations))
                     {
@@ -163,8 +163,8 @@ namespace PelraZo.Repository.Data.Xml.Implemantations
                     }
                     if (!String.IsNullOrEmpty(_extraFilesLocations))
                     {
-                        var pngs = Directory.GetFiles(_extraFilesLocations, "*.dwf", SearchOption.AllDirectories);
-                        _filesToAdd.AddRange(pngs.Except(_filesToAdd).ToList());
+                        var dwfs = Directory.GetFiles(_extraFilesLocations, "*.dwf", SearchOption.AllDirectories);
+                        _filesToAdd.AddRange(dwfs.Except(_filesToAdd).ToList());
                     }
 
                     // The cover is set only from an existing local file. An empty or missing path

@@ -409,7 +409,7 @@ namespace PelraZo.Revit.SmartBrowser
 
         public static string GetSubcategoriesFileNameByRegionalSettings(string directory)
         {
-            string str = "SubCategories.txt";
+            string fileName = "SubCategories.txt";
             try
             {
                 var loc = RegionalUtilsHelper.GetMachineCurrentLocationGeoID();
@@ -419,19 +419,19 @@ namespace PelraZo.Revit.SmartBrowser
                 {
                     if (InputOutputUtilities.FileExists(Path.Combine(directory, "SubCategories.nl.txt")))
                     {
-                        str = "SubCategories.nl.txt";
+                        fileName = "SubCategories.nl.txt";
                     }
                 }
             }
             catch { }
-            return str;
+            return fileName;
         }
 
         public static string libraryName = "Metric";
 
-        public static string s = Path.Combine(LibraryUtilities.GetInstalledLibraryLocation(CurrentComponent.InstalledComponent?.LibraryLocation), libraryName);
+        public static string libraryPath = Path.Combine(LibraryUtilities.GetInstalledLibraryLocation(CurrentComponent.InstalledComponent?.LibraryLocation), libraryName);
 
-        public static string FilePath_RfaTemplate = Path.Combine(s, File_templatefile);
+        public static string FilePath_RfaTemplate = Path.Combine(libraryPath, File_templatefile);
 
         public static string ApplicationDataPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData);
 

@@ -105,9 +105,7 @@ namespace PelraZo.Revit.SmartBrowser.Search
                             // With no second text, a type matches on parameter names alone.
                             if (string.IsNullOrWhiteSpace(this.SearchSettings.SearchTextAnd))
                             {
-                                bool ok = this.CheckTypeParametersNamesForSearch(this.SearchSettings.SearchText, this.Families[x].Types[j], this.SearchSettings.SearchCondition);
-
-                                if (ok)
+                                if (this.CheckTypeParametersNamesForSearch(this.SearchSettings.SearchText, this.Families[x].Types[j], this.SearchSettings.SearchCondition))
                                 {
                                     types.Add(this.Families[x].Types[j]);
                                 }
@@ -127,9 +125,7 @@ namespace PelraZo.Revit.SmartBrowser.Search
                                     // one.
                                     if (!CollectionUtils.IsNullOrEmptyIList(parameterDatas))
                                     {
-                                        bool ok = parameterDatas.Any(p => this.CompareType(this.SearchSettings.SearchTextAnd, p.ParameterValue, p.ParameterIsDouble, this.SearchSettings.SearchConditionAnd));
-
-                                        if (ok)
+                                        if (parameterDatas.Any(p => this.CompareType(this.SearchSettings.SearchTextAnd, p.ParameterValue, p.ParameterIsDouble, this.SearchSettings.SearchConditionAnd)))
                                         {
                                             types.Add(this.Families[x].Types[j]);
                                         }

@@ -274,8 +274,7 @@ namespace PelraZo.SmartBrowser.Models.FamilyLibrary
                 ? Guid
                 : "-1";
 
-            string stringGuid =  $"{paramNameOrBuiltIn}-{Source.ToString()}-{guidOrInvalid}-{(long)BuiltInParam}" ;
-            return stringGuid;
+            return $"{paramNameOrBuiltIn}-{Source.ToString()}-{guidOrInvalid}-{(long)BuiltInParam}";
         }
         [XmlIgnore] public string ParameterValueDisplay
         {

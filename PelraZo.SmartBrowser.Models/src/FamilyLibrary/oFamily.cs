@@ -184,8 +184,6 @@ namespace PelraZo.SmartBrowser.Models.FamilyLibrary
 
         /// <summary>
         /// Empty Contructor
-        /// Empty Contructor
-        /// Empty Contructor
         /// </summary>
         public oFamily()
         {

@@ -12,7 +12,7 @@ namespace PelraZo.MepUtils
             {
                 // Only MechanicalFitting is checked, so any MEPModel of another type also counts
                 // as not an elbow.
-                if (fi != null && fi.MEPModel is MechanicalFitting c && c.PartType == PartType.Elbow)
+                if (fi != null && fi.MEPModel is MechanicalFitting fitting && fitting.PartType == PartType.Elbow)
                 {
                     return true;
                 }

@@ -62,27 +62,27 @@ namespace PelraZo.Revit.Extentions.Common.Openings.Serialization
             try
             {
                 offsetLine = null;
-                XYZ endPoint = CurveUtils.GetEndPoint(line0, 0);
-                XYZ endPoint2 = CurveUtils.GetEndPoint(line0, 1);
-                XYZ endPoint3 = CurveUtils.GetEndPoint(line1, 0);
-                XYZ endPoint4 = CurveUtils.GetEndPoint(line1, 1);
-                XYZ directionVector = (endPoint2 - endPoint).Normalize();
-                XYZ directionVector2 = (endPoint4 - endPoint3).Normalize();
+                XYZ start0 = CurveUtils.GetEndPoint(line0, 0);
+                XYZ end0 = CurveUtils.GetEndPoint(line0, 1);
+                XYZ start1 = CurveUtils.GetEndPoint(line1, 0);
+                XYZ end1 = CurveUtils.GetEndPoint(line1, 1);
+                XYZ direction0 = (end0 - start0).Normalize();
+                XYZ direction1 = (end1 - start1).Normalize();
                 // Corner test with a 0.001 tolerance per axis: line0 must end where line1 begins.
-                if (Math.Abs(endPoint3.X - endPoint2.X) > 0.001 || Math.Abs(endPoint3.Y - endPoint2.Y) > 0.001 || Math.Abs(endPoint3.Z - endPoint2.Z) > 0.001)
+                if (Math.Abs(start1.X - end0.X) > 0.001 || Math.Abs(start1.Y - end0.Y) > 0.001 || Math.Abs(start1.Z - end0.Z) > 0.001)
                 {
                     return false;
                 }
                 // The two edges must be perpendicular, meaning the angle is within 0.001 rad of
                 // pi/2.
-                if (Math.Abs(directionVector.AngleTo(directionVector2) - 1.5707963267948966) > 0.001)
+                if (Math.Abs(direction0.AngleTo(direction1) - 1.5707963267948966) > 0.001)
                 {
                     return false;
                 }
                 // Shifting by -offset along line1's direction moves line0 away from line1. For a
                 // positive offset, a counter-clockwise outline grows outward.
-                XYZ n = directionVector2 * -1.0 * offset;
-                offsetLine = LineUtils.NewLineBound(endPoint + n - directionVector * offset, endPoint2 + n + directionVector * offset);
+                XYZ shift = direction1 * -1.0 * offset;
+                offsetLine = LineUtils.NewLineBound(start0 + shift - direction0 * offset, end0 + shift + direction0 * offset);
             }
             catch
             {

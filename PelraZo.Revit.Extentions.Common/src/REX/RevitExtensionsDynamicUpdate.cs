@@ -31,12 +31,12 @@ namespace PelraZo.Revit.Extentions.Common.REX
                             // Both the master switch and every per-element-type entry are set to
                             // false. The replacement map holds only these four keys.
                             entity.Set<bool>(FieldEnableDynamicUpdate, false);
-                            IDictionary<string, bool> v = new Dictionary<string, bool>();
-                            v["DReinfBeam"] = false;
-                            v["DReinfColumn"] = false;
-                            v["DReinfFootingSpread"] = false;
-                            v["DReinfWall"] = false;
-                            entity.Set<IDictionary<string, bool>>(FieldEnableDynamicUpdateExtensions, v);
+                            IDictionary<string, bool> dynamicUpdateExtensions = new Dictionary<string, bool>();
+                            dynamicUpdateExtensions["DReinfBeam"] = false;
+                            dynamicUpdateExtensions["DReinfColumn"] = false;
+                            dynamicUpdateExtensions["DReinfFootingSpread"] = false;
+                            dynamicUpdateExtensions["DReinfWall"] = false;
+                            entity.Set<IDictionary<string, bool>>(FieldEnableDynamicUpdateExtensions, dynamicUpdateExtensions);
                             // Writing to the element needs an open transaction; if none is open,
                             // the exception is swallowed by the catch below.
                             doc.ProjectInformation.SetEntity(entity);

@@ -33,18 +33,14 @@ namespace PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasse
         public static ParamInfo ConstructByConfigurationParamInfo()
         {
             // The second argument is the fallback caption when no translation exists.
-            var pd = new ParamInfo(ByConfigParamGuid, TranslationUtilities.GetText("globalCaptionParameterByConfiguration",
+            return new ParamInfo(ByConfigParamGuid, TranslationUtilities.GetText("globalCaptionParameterByConfiguration",
                 "<Select Predefined Configuration with Parameter>"));
-
-            return pd;
         }
 
         public static ParamInfo ConstructCreateSharedParamParamInfo()
         {
-            var pd = new ParamInfo(CreateSharedParamGuid, TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem",
+            return new ParamInfo(CreateSharedParamGuid, TranslationUtilities.GetText("globalCaptionCreateNewSharedParameterItem",
                 "<Create New Shared Parameter>"));
-
-            return pd;
         }
 
         /// <summary>
@@ -53,7 +49,7 @@ namespace PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasse
         /// </summary>
         public static ParamInfo ConstructSortMarkNumberParameterData()
         {
-            var pd = new ParamInfo()
+            return new ParamInfo()
             {
                 Uid = CalculatedSortMarkParamGuid,
                 Name = TranslationUtilities.GetText("globalCaptionSortMarkNumber", "Sort Mark Number"),
@@ -61,7 +57,6 @@ namespace PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasse
                 ParamStorageType = StorageType.Integer,
                 IsReadOnly = true
             };
-            return pd;
         }
 
         /// <summary>

@@ -61,13 +61,13 @@ namespace PelraZo.Revit.Extentions.Common.Openings
             {
                 // Both panels are looked up by name; if either is missing that step is skipped
                 // without an error.
-                TableLayoutPanel tableLayoutPanel = GuiControlUtils.GetControlByName(_elementBrowser, "tableLayoutPanelTopControls") as TableLayoutPanel;
-                TableLayoutPanel tableLayoutPanel2 = GuiControlUtils.GetControlByName(_elementBrowser, panelTableLayoutControlName) as TableLayoutPanel;
-                if (tableLayoutPanel2 != null)
+                TableLayoutPanel topControlsPanel = GuiControlUtils.GetControlByName(_elementBrowser, "tableLayoutPanelTopControls") as TableLayoutPanel;
+                TableLayoutPanel configurationPanel = GuiControlUtils.GetControlByName(_elementBrowser, panelTableLayoutControlName) as TableLayoutPanel;
+                if (configurationPanel != null)
                 {
-                    tableLayoutPanel2.Visible = false;
+                    configurationPanel.Visible = false;
                 }
-                if (tableLayoutPanel != null)
+                if (topControlsPanel != null)
                 {
                     _checkBoxShowHideHost.Dock = DockStyle.Fill;
                     _checkBoxShowHideHost.AutoSize = true;
@@ -77,17 +77,16 @@ namespace PelraZo.Revit.Extentions.Common.Openings
                     _checkBoxShowHideHost.TabIndex = 4;
                     _checkBoxShowHideHost.Text = "Show Opening's Host";
                     _checkBoxShowHideHost.UseVisualStyleBackColor = true;
-                    Padding margin = _checkBoxShowHideHost.Margin;
                     // Only the left margin changes, to 35, so the check box sits apart from the
                     // controls before it; the other sides are kept.
                     _checkBoxShowHideHost.Margin = new Padding(35, _checkBoxShowHideHost.Margin.Top, _checkBoxShowHideHost.Margin.Right, _checkBoxShowHideHost.Margin.Bottom);
                     // Column 5, row 0 of the top panel. Each refresh adds the same check box
                     // instance again.
-                    tableLayoutPanel.Controls.Add(_checkBoxShowHideHost, 5, 0);
+                    topControlsPanel.Controls.Add(_checkBoxShowHideHost, 5, 0);
                     // ResumeLayout(false) followed by PerformLayout lays the panel out once, after
                     // the new control is in place.
-                    tableLayoutPanel.ResumeLayout(performLayout: false);
-                    tableLayoutPanel.PerformLayout();
+                    topControlsPanel.ResumeLayout(performLayout: false);
+                    topControlsPanel.PerformLayout();
                     SetSavedConfiguration(null, null);
                     SetConfigurationControls();
                     // IsLoaded is set only when the top panel was found and the check box was

@@ -83,11 +83,10 @@ namespace PelraZo.Revit.Extentions.Common.Normatives
                 {
                     return null;
                 }
-                var array = System.IO.Directory.GetDirectories(libraryPathNormatives);
+                var directories = System.IO.Directory.GetDirectories(libraryPathNormatives);
                 var dataTable = new DataTable();
                 dataTable.Columns.Add("Directories");
-                var directory = array;
-                foreach (var path in directory)
+                foreach (var path in directories)
                 {
                     var fileName = System.IO.Path.GetFileName(path);
                     // Folders whose names start with '_' are left out of the list.
@@ -116,7 +115,7 @@ namespace PelraZo.Revit.Extentions.Common.Normatives
                     // Exactly one selected row is required.
                     if (selectedRows != null && selectedRows.Count == 1)
                     {
-                        var text = selectedRows[0].Cells["Directories"].Value.ToString();
+                        var selectedFolder = selectedRows[0].Cells["Directories"].Value.ToString();
                         if (writeProjectInformation)
                         {
                             try
@@ -130,7 +129,7 @@ namespace PelraZo.Revit.Extentions.Common.Normatives
                                 definitions.Add(CalculationStandard_ParameterName, new SharedParameters.Definition(CalculationStandard_ParameterName, SpecTypeId.String.Text, categorySet, true));
                                 SharedParameters.CreateSharedParametersNew(document, "CalculationStandard.txt", "CalculationStandard", definitions, true, false, false, false, false, false);
                                 DocumentRefreshUtils.RegenerateDocument(document);
-                                ParameterUtilsAc.SetParameterValue(document.ProjectInformation, CalculationStandard_ParameterName, text);
+                                ParameterUtilsAc.SetParameterValue(document.ProjectInformation, CalculationStandard_ParameterName, selectedFolder);
                                 DocumentRefreshUtils.RegenerateDocument(document);
                             }
                             catch
@@ -138,7 +137,7 @@ namespace PelraZo.Revit.Extentions.Common.Normatives
                             }
                         }
                         // The chosen name is returned even if writing it to the project failed.
-                        return text;
+                        return selectedFolder;
                     }
                 }
             }

@@ -12,10 +12,9 @@ public class OpeningsTypeNamingController : ITypeNamingController
     public NewTypeNaming ShowForm(FamilySymbol fs)
     {
         var nf = new NamingConfigurationForm();
-        var empty = "";
 
         // The category id comes from the family symbol, so fs and its Category must not be null.
-        nf.Initialize(empty, fs, fs.Category.Id.IntegerValue);
+        nf.Initialize("", fs, fs.Category.Id.IntegerValue);
         nf.ShowDialog();
         return nf.ntnReturn;
     }

@@ -190,12 +190,12 @@ namespace PelraZo.Revit.Extentions.Common.Persistence
         /// Records the UniqueId before deletion, because the element can no longer be read once it
         /// is deleted. A failed delete adds nothing to the list.
         /// </summary>
-        public void DeleteElement(Element radiator, ref List<string> deletedUids)
+        public void DeleteElement(Element element, ref List<string> deletedUids)
         {
             try
             {
-                var uid = radiator.UniqueId;
-                DocumentUtils.DeleteElement(radiator);
+                var uid = element.UniqueId;
+                DocumentUtils.DeleteElement(element);
                 deletedUids.Add(uid);
             }
             catch (Exception ex)

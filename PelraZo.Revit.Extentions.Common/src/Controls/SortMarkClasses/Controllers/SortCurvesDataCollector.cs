@@ -318,8 +318,7 @@ namespace PelraZo.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
                     {
                     // Needs the tolerance set in the constructor; this extended copy feeds the
                     // third matching strategy.
-                    var lengthendCurve = curve.Curve.LenthenCurve(_tolerance, _tolerance);
-                    curve.CurveLengthenedByTolerance = lengthendCurve;
+                    curve.CurveLengthenedByTolerance = curve.Curve.LenthenCurve(_tolerance, _tolerance);
                     }
                 }
 

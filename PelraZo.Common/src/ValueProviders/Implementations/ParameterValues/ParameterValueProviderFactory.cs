@@ -24,15 +24,15 @@ namespace PelraZo.Common.ValueProviders.Implementations.ParameterValues
                 BuiltInParameter bip = BuiltInParameter.INVALID;
                 // The built-in id is only looked up for ElementId storage, since only that branch
                 // uses it; other kinds pass INVALID.
-                if((StorageType)p.StorageType == StorageType.ElementId)
+                if(p.StorageType == StorageType.ElementId)
                 {
                     bip = ParameterUtilsAc.GetBuiltInParameterEnum(p);
                 }
-                else if((StorageType)p.StorageType == StorageType.Integer)
+                else if(p.StorageType == StorageType.Integer)
                 {
                     // The rebar hook style integer is shown as text rather than as a number, so it
                     // gets its own handler.
-                    if((BuiltInParameter)p.GetBuiltInParameter() == BuiltInParameter.REBAR_ELEM_HOOK_STYLE_DEF)
+                    if(p.GetBuiltInParameter() == BuiltInParameter.REBAR_ELEM_HOOK_STYLE_DEF)
                     {
                         // Handlers built here have no ParameterProvider set; callers must assign
                         // one before Provide or SetValue.
@@ -40,7 +40,7 @@ namespace PelraZo.Common.ValueProviders.Implementations.ParameterValues
                     }
                 }
 
-                return Construct((StorageType)p.StorageType, bip);
+                return Construct(p.StorageType, bip);
             }
             return new EmptyValueProvider<Element, Parameter, object>();
         }

@@ -26,7 +26,7 @@ namespace PelraZo.Common.ValueProviders.Implementations.ParameterValues.String
         {
             var p = ParameterProvider.Provide(item);
             // Any other parameter, or an index outside the array, returns null.
-            if ((BuiltInParameter)p.GetBuiltInParameter() == BuiltInParameter.REBAR_ELEM_HOOK_STYLE_DEF)
+            if (p.GetBuiltInParameter() == BuiltInParameter.REBAR_ELEM_HOOK_STYLE_DEF)
             {
                 var idx = PelraZo.ElementUtils.ParameterUtilsAc.GetParameterValueAsInteger(p, -1);
                 if (idx >= 0 && idx < ReberEelemHookStyles.Length)
@@ -40,7 +40,7 @@ namespace PelraZo.Common.ValueProviders.Implementations.ParameterValues.String
         public bool SetValue(Element item, object value)
         {
             var p = ParameterProvider.Provide(item);
-            if ((BuiltInParameter)ParameterProvider.Provide(item).GetBuiltInParameter() == BuiltInParameter.REBAR_ELEM_HOOK_STYLE_DEF)
+            if (ParameterProvider.Provide(item).GetBuiltInParameter() == BuiltInParameter.REBAR_ELEM_HOOK_STYLE_DEF)
             {
                 // Only an exact, case-sensitive match of one of the labels is written; anything
                 // else returns false.

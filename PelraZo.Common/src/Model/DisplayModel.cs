@@ -102,8 +102,7 @@ namespace PelraZo.Common.Model
         /// </summary>
         public static DisplayModel GetNone ()
         {
-            var dm = new DisplayModel("-1", Ac.Mui.Localization.GetString("labelNone"));
-            return dm;
+            return new DisplayModel("-1", Ac.Mui.Localization.GetString("labelNone"));
         }
     }
 
@@ -157,11 +156,7 @@ namespace PelraZo.Common.Model
 
         public override int GetHashCode ()
         {
-            unchecked
-            {
-                int hashCode = base.GetHashCode();
-                return hashCode;
-            }
+            return base.GetHashCode();
         }
 
         #endregion EqualityComparer

@@ -14,9 +14,7 @@ namespace PelraZo.Common.ValueProviders.Implementations.ElementUniqueIds
         {
             var familyName = GetFamilyNameFromElementType(item);
 
-            var res = $"{item?.Category?.Id.IntOrLong()}-{familyName}";
-
-            return res;
+            return $"{item?.Category?.Id.IntOrLong()}-{familyName}";
         }
 
         private static string GetFamilyNameFromElementType(Element item)
@@ -35,9 +33,7 @@ namespace PelraZo.Common.ValueProviders.Implementations.ElementUniqueIds
                 return item.Name;
             }
 
-            var fName = eType.FamilyName;
-
-            return fName;
+            return eType.FamilyName;
         }
     }
 }

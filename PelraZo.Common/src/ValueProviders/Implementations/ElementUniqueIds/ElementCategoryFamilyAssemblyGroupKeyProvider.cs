@@ -44,9 +44,7 @@ namespace PelraZo.Common.ValueProviders.Implementations.ElementUniqueIds
             }
 
 
-            var res = $"{item?.Category?.Id.IntOrLong()}-{fName}-{assemblyPart}-{groupPart}";
-
-            return res;
+            return $"{item?.Category?.Id.IntOrLong()}-{fName}-{assemblyPart}-{groupPart}";
         }
     }
 }

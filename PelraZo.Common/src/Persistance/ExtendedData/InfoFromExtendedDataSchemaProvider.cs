@@ -19,9 +19,9 @@ namespace PelraZo.Common.Persistance.ExtendedData
             this.PersistanceSchemaProvider = persistanceSchemaProvider;
         }
 
-        public TElementInfo Provide (Element girder)
+        public TElementInfo Provide (Element element)
         {
-            return PersistanceSchemaProvider.Provide().GetInfo(girder);
+            return PersistanceSchemaProvider.Provide().GetInfo(element);
         }
     }
 }

@@ -16,9 +16,9 @@ namespace PelraZo.Common.ValueConverter.Implementations
             {
                 if (val != null)
                 {
-                    if (val is Category elem)
+                    if (val is Category category)
                     {
-                        return elem.Name;
+                        return category.Name;
                     }
                 }
             }

@@ -18,14 +18,14 @@ namespace PelraZo.Common.ValueProviders.Implementations
         {
             // A null item becomes "0", so null yields 0.0 rather than an error.
             var str = item?.ToString() ?? "0";
-            double dd = 0;
-            // Text that fails to parse leaves dd at 0, so unparsable input also returns 0.0.
-            if(double.TryParse(str, out dd))
+            double value = 0;
+            // Text that fails to parse leaves value at 0, so unparsable input also returns 0.0.
+            if(double.TryParse(str, out value))
             {
                 // Example: with roundOff 2, "3.14159" gives 3.14.
-                dd = Math.Round(dd, _roundOff);
+                value = Math.Round(value, _roundOff);
             }
-            return dd;
+            return value;
         }
     }
 }

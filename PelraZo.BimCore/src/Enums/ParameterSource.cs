@@ -1,7 +1,7 @@
 namespace PelraZo.BimCore.Enums
 {
     /// <summary>
-    /// Where a parameter comes from. Persisted by name (018 ParameterData).
+    /// Where a parameter comes from. Persisted by name (ParameterData).
     /// </summary>
     public enum ParameterSource
     {

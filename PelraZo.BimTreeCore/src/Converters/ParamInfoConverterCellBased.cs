@@ -31,8 +31,7 @@ namespace PelraZo.BimTreeCore.Converters
 
                         if(bimE!=null)
                         {
-                            var v = pI.ValueConverterFromApi.Convert(pI.ParameterProvider.Provide(bimE.E));
-                            return v;
+                            return pI.ValueConverterFromApi.Convert(pI.ParameterProvider.Provide(bimE.E));
                         }
                     }
                 }

@@ -48,9 +48,9 @@ public partial class SortMarkMainView : Window
     /// Sets the dialog result and unsubscribes before closing, so the Closed handler does not
     /// repeat the cleanup.
     /// </summary>
-    public void CloseView(bool b)
+    public void CloseView(bool result)
     {
-        DialogResult = b;
+        DialogResult = result;
         if (DataContext is PelraZo.Wpf.Extensions.Base.ViewModelBase viewModel)
         {
             viewModel.Close -= CloseView;

@@ -75,12 +75,12 @@ public class ReflectionUtilsFramingMissingTypesReport<T> where T : class
 					if (value is not null)
 					{
 						// Each element of a list gets the same depth as a direct property value.
-						var c = counter + 1;
-						if (value is IList strings)
+						var nextCounter = counter + 1;
+						if (value is IList list)
 						{
-							foreach (var o1 in strings)
+							foreach (var item in list)
 							{
-								FindProperties(o1, c);
+								FindProperties(item, nextCounter);
 							}
 						}
 						else
@@ -92,7 +92,7 @@ public class ReflectionUtilsFramingMissingTypesReport<T> where T : class
 								_found.Add(value as T);
 							}
 
-							FindProperties(value, c);
+							FindProperties(value, nextCounter);
 						}
 					}
 				}
@@ -144,12 +144,12 @@ public class ReflectionUtilsFramingMissingTypesReport<T> where T : class
 									var value = field.GetValue(obj);
 									if (value is not null)
 									{
-										var c = counter + 1;
-										if (value is IList strings)
+										var nextCounter = counter + 1;
+										if (value is IList list)
 										{
-											foreach (var o1 in strings)
+											foreach (var item in list)
 											{
-												FindProperties(o1, c);
+												FindProperties(item, nextCounter);
 											}
 										}
 										else
@@ -159,7 +159,7 @@ public class ReflectionUtilsFramingMissingTypesReport<T> where T : class
 												_found.Add(value as T);
 											}
 
-											FindProperties(value, c);
+											FindProperties(value, nextCounter);
 										}
 									}
 								}

@@ -51,11 +51,11 @@ public class ReflectionUtilsGeneric<T> where T : class
 				if (value is not null)
 				{
 					// List elements are searched one by one, but the list itself is not recorded.
-					if (value is IList strings)
+					if (value is IList list)
 					{
-						foreach (var o1 in strings)
+						foreach (var item in list)
 						{
-							FindProperties(o1);
+							FindProperties(item);
 						}
 					}
 					else

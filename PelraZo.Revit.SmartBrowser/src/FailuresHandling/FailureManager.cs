@@ -18,12 +18,7 @@ namespace PelraZo.Revit.SmartBrowser.FailuresHandling
         /// </summary>
         public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
         {
-            List<FailureResolutionType> result = new List<FailureResolutionType>();
-
-            List<FailureMessageAccessor> failureMessages = new List<FailureMessageAccessor>();
-
             IList<FailureMessageAccessor> failures = failuresAccessor.GetFailureMessages();
-            string transactionName = failuresAccessor.GetTransactionName();
             foreach (FailureMessageAccessor failure in failures)
             {
                 // Revit calls this again after each resolution. Three or more attempted resolution
@@ -45,7 +40,6 @@ namespace PelraZo.Revit.SmartBrowser.FailuresHandling
                 {
                     string failureDescription = failure.GetDescriptionText();
                     LoggingUtilities.WriteToLogFileMessage(string.Format(Localization.GetString("messageSuppressingRevitMessage"), failureDescription), "");
-                    FailureDefinitionId id = failure.GetFailureDefinitionId();
 
                     try
                     {
@@ -86,12 +80,7 @@ namespace PelraZo.Revit.SmartBrowser.FailuresHandling
         /// </summary>
         public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
         {
-            List<FailureResolutionType> result = new List<FailureResolutionType>();
-
-            List<FailureMessageAccessor> failureMessages = new List<FailureMessageAccessor>();
-
             IList<FailureMessageAccessor> failures = failuresAccessor.GetFailureMessages();
-            string transactionName = failuresAccessor.GetTransactionName();
             foreach (FailureMessageAccessor failure in failures)
             {
                 if (failuresAccessor.GetAttemptedResolutionTypes(failure).Count >= 3)

@@ -6,8 +6,7 @@ using Autodesk.Revit.DB;
 
 namespace PelraZo.Common.Ordering.Providers
 {
-    public class
-        ElementIdAndMarkOrderingProvider : IProvider<List<IOrderBy<List<Element>>>>
+    public class ElementIdAndMarkOrderingProvider : IProvider<List<IOrderBy<List<Element>>>>
     {
         /// <summary>
         /// Returns new instances each call; ID order comes first, so OrderByViewModel selects it
